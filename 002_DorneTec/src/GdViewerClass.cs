@@ -13,7 +13,7 @@ namespace DorneTec
     /// "\0\0" must stay.
     /// </summary>
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FControl), Guid("88326F76-D496-4E26-B329-FB899FB135C0"), ComSourceInterfaces("DorneTec.__GdViewer\0\0")]
-    public class GdViewerClass : _GdViewer, GdViewer, __GdViewer_Event, IObjectSafety
+    public class GdViewerClass : GdViewer___v0, GdViewer, __GdViewer_Event, IObjectSafety
     {
         /// <summary>
         /// Each DispId must match the member's id in the type library, because late-bound callers
@@ -357,5 +357,104 @@ namespace DorneTec
         public virtual extern void GetInterfaceSafetyOptions([In] int riid, [In] ref int pdwSupportedOptions, [In] ref int pdwEnabledOptions);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetInterfaceSafetyOptions([In] int riid, [In] int dwOptionsSetMask, [In] int dwEnabledOptions);
+        /// <summary>
+        /// The properties of the fuller viewer interface that this class is bound to.
+        /// </summary>
+        [DispId(0x6803002a)]
+        public virtual extern ViewerBorderStyle BorderStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803002a)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803002a)] [param: In] set; }
+        [DispId(0x68030029), ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint BackColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030029)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030029)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+        [DispId(0x68030028)]
+        public virtual extern int hdc { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030028)] get; }
+        [DispId(0x68030027)]
+        public virtual extern bool ScrollBars { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030027)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030027)] [param: In] set; }
+        [DispId(0x68030026)]
+        public virtual extern bool EnableMenu { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030026)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030026)] [param: In] set; }
+        [DispId(0x68030025)]
+        public virtual extern double Zoom { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030025)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030025)] [param: In] set; }
+        [DispId(0x68030024)]
+        public virtual extern int ImageWidth { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030024)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030024)] [param: In] set; }
+        [DispId(0x68030023)]
+        public virtual extern int ImageHeight { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030023)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030023)] [param: In] set; }
+        [DispId(0x68030021)]
+        public virtual extern ViewerMouseMode MouseMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030021)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030021)] [param: In] set; }
+        [DispId(0x68030020), ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint RectBorderColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030020)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030020)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+        [DispId(0x6803001f)]
+        public virtual extern int ZoomStep { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803001f)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803001f)] [param: In] set; }
+        [DispId(0x6803001e)]
+        public virtual extern short RectBorderSize { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803001e)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803001e)] [param: In] set; }
+        [DispId(0x6803001d)]
+        public virtual extern bool ClipControls { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803001d)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803001d)] [param: In] set; }
+        [DispId(0x6803001c)]
+        public virtual extern short ScrollSmallChange { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803001c)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803001c)] [param: In] set; }
+        [DispId(0x6803001b)]
+        public virtual extern short ScrollLargeChange { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803001b)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803001b)] [param: In] set; }
+        [DispId(0x6803001a)]
+        public virtual extern float VerticalResolution { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803001a)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803001a)] [param: In] set; }
+        [DispId(0x68030019)]
+        public virtual extern float HorizontalResolution { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030019)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030019)] [param: In] set; }
+        [DispId(0x68030018)]
+        public virtual extern int NumPages { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030018)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030018)] [param: In] set; }
+        [DispId(0x68030017)]
+        public virtual extern int Currentpage { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030017)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030017)] [param: In] set; }
+        [DispId(0x68030016)]
+        public virtual extern bool SilentMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030016)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030016)] [param: In] set; }
+        [DispId(0x68030015)]
+        public virtual extern int PdfDpiRendering { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030015)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030015)] [param: In] set; }
+        [DispId(0x68030014)]
+        public virtual extern bool pdfForceTemporaryMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030014)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030014)] [param: In] set; }
+        [DispId(0x68030013)]
+        public virtual extern bool ImageForceTemporaryMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030013)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030013)] [param: In] set; }
+        [DispId(0x68030012)]
+        public virtual extern bool SkipImageResolution { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030012)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030012)] [param: In] set; }
+        [DispId(0x68030011)]
+        public virtual extern int hwnd { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030011)] get; }
+        [DispId(0x68030010)]
+        public virtual extern bool LockControl { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030010)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030010)] [param: In] set; }
+        [DispId(0x6803000f)]
+        public virtual extern ViewerZoomMode ZoomMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000f)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000f)] [param: In] set; }
+        [DispId(0x6803000e)]
+        public virtual extern ViewerPdfRenderingMode PdfRenderingMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000e)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000e)] [param: In] set; }
+        [DispId(0x6803000d)]
+        public virtual extern ViewerRectBorderStyle RectBorderStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000d)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000d)] [param: In] set; }
+        [DispId(0x6803000c)]
+        public virtual extern ViewerRectDrawMode RectDrawMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000c)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000c)] [param: In] set; }
+        [DispId(0x6803000b)]
+        public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000b)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000b)] [param: In] set; }
+        [DispId(0x6803000a)]
+        public virtual extern bool EnableMouseWheel { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000a)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000a)] [param: In] set; }
+        [DispId(0x68030009)]
+        public virtual extern int ImageLeftCoord { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030009)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030009)] [param: In] set; }
+        [DispId(0x68030008)]
+        public virtual extern int ImageTopCoord { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030008)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030008)] [param: In] set; }
+        [DispId(0x68030007)]
+        public virtual extern ViewerImagePosition ImageAlignment { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030007)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030007)] [param: In] set; }
+        [DispId(0x68030006)]
+        public virtual extern bool AnimateGIF { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030006)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030006)] [param: In] set; }
+        [DispId(0x68030005)]
+        public virtual extern ViewerAppearance Appearance { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030005)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030005)] [param: In] set; }
+        [DispId(0x68030004)]
+        public virtual extern ViewerBackStyleMode BackStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030004)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030004)] [param: In] set; }
+        [DispId(0x68030003)]
+        public virtual extern bool ScrollOptimization { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030003)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030003)] [param: In] set; }
+        [DispId(0x68030002)]
+        public virtual extern QualityMode ViewerQuality { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030002)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030002)] [param: In] set; }
+        [DispId(0x68030001)]
+        public virtual extern bool ViewerQualityAuto { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030001)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030001)] [param: In] set; }
+        [DispId(0x68030000)]
+        public virtual extern string LicenseKEY { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x680300fd)]
+        public virtual extern bool ForcePictureMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x680300fd)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x680300fd)] [param: In] set; }
+        [DispId(0x6803014e)]
+        public virtual extern stdole.StdPicture MouseIcon { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803014e)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803014e)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(0x6803014d)]
+        public virtual extern bool KeepImagePosition { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803014d)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803014d)] [param: In] set; }
+        [DispId(0x6803014c)]
+        public virtual extern ViewerMouseWheelMode MouseWheelMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803014c)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803014c)] [param: In] set; }
+        [DispId(0x6803014f)]
+        public virtual extern bool ViewerDrop { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803014f)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803014f)] [param: In] set; }
+        [DispId(0x6803019d)]
+        public virtual extern bool DisableAutoFocus { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803019d)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803019d)] [param: In] set; }
     }
 }

@@ -12,7 +12,7 @@ namespace DorneTec
     /// through the interfaces this class implements.
     /// </summary>
     [ComSourceInterfaces("DorneTec.__GdViewerCnt\0\0"), ClassInterface(ClassInterfaceType.None), Guid("36635543-7F9F-4DE9-AA5C-1B4CD0025A54"), ComImport, TypeLibType(TypeLibTypeFlags.FControl)]
-    public class GdViewerCntClass : _GdViewerCnt, GdViewerCnt, __GdViewerCnt_Event, IObjectSafetyTLB.IObjectSafety
+    public class GdViewerCntClass : GdViewerCnt___v0, GdViewerCnt, __GdViewerCnt_Event, IObjectSafetyTLB.IObjectSafety
     {
         /// <summary>
         /// Every member is an extern InternalCall with no managed body; the runtime forwards each
@@ -318,5 +318,106 @@ namespace DorneTec
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetInterfaceSafetyOptions([In] int riid, [In] int dwOptionsSetMask, [In] int dwEnabledOptions);
+        /// <summary>
+        /// The properties of the fuller viewer interface that this class is bound to.
+        /// </summary>
+        [DispId(1745027114)]
+        public virtual extern ViewerBorderStyle BorderStyle { [DispId(1745027114), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027114), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027113)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint BackColor { [DispId(1745027113), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; [DispId(1745027113), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; }
+        [DispId(1745027112)]
+        public virtual extern int hdc { [DispId(1745027112), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027111)]
+        public virtual extern bool ScrollBars { [DispId(1745027111), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027111), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027110)]
+        public virtual extern bool EnableMenu { [DispId(1745027110), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027110), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027109)]
+        public virtual extern double Zoom { [DispId(1745027109), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027109), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027108)]
+        public virtual extern int ImageWidth { [DispId(1745027108), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027108), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027107)]
+        public virtual extern int ImageHeight { [DispId(1745027107), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027107), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027105)]
+        public virtual extern ViewerMouseMode MouseMode { [DispId(1745027105), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027105), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027104)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint RectBorderColor { [DispId(1745027104), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; [DispId(1745027104), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; }
+        [DispId(1745027103)]
+        public virtual extern int ZoomStep { [DispId(1745027103), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027103), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027102)]
+        public virtual extern short RectBorderSize { [DispId(1745027102), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027102), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027101)]
+        public virtual extern bool ClipControls { [DispId(1745027101), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027101), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027100)]
+        public virtual extern short ScrollSmallChange { [DispId(1745027100), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027100), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027099)]
+        public virtual extern short ScrollLargeChange { [DispId(1745027099), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027099), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027098)]
+        public virtual extern float VerticalResolution { [DispId(1745027098), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027098), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027097)]
+        public virtual extern float HorizontalResolution { [DispId(1745027097), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027097), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027096)]
+        public virtual extern int NumPages { [DispId(1745027096), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027096), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027095)]
+        public virtual extern int Currentpage { [DispId(1745027095), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027095), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027094)]
+        public virtual extern bool SilentMode { [DispId(1745027094), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027094), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027093)]
+        public virtual extern int PdfDpiRendering { [DispId(1745027093), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027093), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027092)]
+        public virtual extern bool pdfForceTemporaryMode { [DispId(1745027092), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027092), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027091)]
+        public virtual extern bool ImageForceTemporaryMode { [DispId(1745027091), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027091), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027090)]
+        public virtual extern bool SkipImageResolution { [DispId(1745027090), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027090), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027089)]
+        public virtual extern int hwnd { [DispId(1745027089), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027088)]
+        public virtual extern bool LockControl { [DispId(1745027088), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027088), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027087)]
+        public virtual extern ViewerZoomMode ZoomMode { [DispId(1745027087), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027087), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027086)]
+        public virtual extern ViewerPdfRenderingMode PdfRenderingMode { [DispId(1745027086), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027086), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027085)]
+        public virtual extern ViewerRectBorderStyle RectBorderStyle { [DispId(1745027085), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027085), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027084)]
+        public virtual extern ViewerRectDrawMode RectDrawMode { [DispId(1745027084), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027084), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027083)]
+        public virtual extern bool Enabled { [DispId(1745027083), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027083), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027082)]
+        public virtual extern bool EnableMouseWheel { [DispId(1745027082), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027082), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027081)]
+        public virtual extern int ImageLeftCoord { [DispId(1745027081), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027081), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027080)]
+        public virtual extern int ImageTopCoord { [DispId(1745027080), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027080), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027079)]
+        public virtual extern ViewerImagePosition ImageAlignment { [DispId(1745027079), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027079), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027078)]
+        public virtual extern bool AnimateGIF { [DispId(1745027078), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027078), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027077)]
+        public virtual extern ViewerAppearance Appearance { [DispId(1745027077), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027077), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027076)]
+        public virtual extern ViewerBackStyleMode BackStyle { [DispId(1745027076), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027076), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027075)]
+        public virtual extern bool ScrollOptimization { [DispId(1745027075), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027075), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027074)]
+        public virtual extern QualityMode ViewerQuality { [DispId(1745027074), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027074), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027073)]
+        public virtual extern bool ViewerQualityAuto { [DispId(1745027073), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027073), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027072)]
+        public virtual extern string LicenseKEY { [DispId(1745027072), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; [DispId(1745027072), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(1745027325)]
+        public virtual extern bool ForcePictureMode { [DispId(1745027325), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027325), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027406)]
+        public virtual extern stdole.StdPicture MouseIcon { [DispId(1745027406), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; [DispId(1745027406), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(1745027405)]
+        public virtual extern bool KeepImagePosition { [DispId(1745027405), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027405), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027404)]
+        public virtual extern ViewerMouseWheelMode MouseWheelMode { [DispId(1745027404), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027404), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027407)]
+        public virtual extern bool ViewerDrop { [DispId(1745027407), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027407), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027485)]
+        public virtual extern bool DisableAutoFocus { [DispId(1745027485), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [DispId(1745027485), MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }

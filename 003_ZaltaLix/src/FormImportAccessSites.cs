@@ -88,6 +88,8 @@ namespace ZaltaLix
             FbConnectionStringBuilder cs = new FbConnectionStringBuilder();
             cs.Database = filename;
             cs.ServerType = FbServerType.Embedded;
+            cs.ClientLibrary = Pub.Config_fbclient;
+            cs.UserID = Pub.Config_fbuser;
             cs.Pooling = false;
 
             // Connect to the database  

@@ -681,5 +681,58 @@ namespace ZaltaLix
             }
             treeView1.Focus();
         }
+
+        /// <summary>
+        /// Fills the group tree: one folder per group with its fossils, then the node that opens
+        /// the groups window.
+        /// </summary>
+        public void PopulateTreeGroup(TreeNodeCollection treeNodeCollection)
+        {
+            treeNodeCollection.Clear();
+            if (Pub.connect.State.ToString() != "Open") Pub.connect.Open();
+
+            FbCommand reading = new FbCommand("select g.group_name, f.id, f.nummer, f.naam from groups g left join fossiel f on f.id = g.id_fossil order by g.group_name, f.nummer;", Pub.connect);
+            FbDataReader groupsData = reading.ExecuteReader();
+            System.Windows.Forms.TreeNode groupNode = null;
+            while (groupsData.Read())
+            {
+                string groupName = groupsData["group_name"].ToString().Trim();
+                if (groupNode == null || groupNode.Text != groupName)
+                {
+                    groupNode = new System.Windows.Forms.TreeNode(groupName);
+                    groupNode.Tag = "group:" + groupName;
+                    groupNode.ImageKey = "folder";
+                    groupNode.SelectedImageKey = "folder";
+                    treeNodeCollection.Add(groupNode);
+                }
+                if (groupsData["id"].ToString() == "") continue;
+                System.Windows.Forms.TreeNode treeNode = new System.Windows.Forms.TreeNode(groupsData["nummer"].ToString() + " : " + groupsData["naam"].ToString().Trim());
+                treeNode.Tag = "fossil:" + groupsData["id"] + ":";
+                treeNode.ImageKey = "trilobite";
+                treeNode.SelectedImageKey = "selected";
+                groupNode.Nodes.Add(treeNode);
+            }
+            groupsData.Close();
+
+            System.Windows.Forms.TreeNode managementNode = new System.Windows.Forms.TreeNode("<" + groupManagmentToolStripMenuItem.Text + ">");
+            managementNode.Tag = "groupmanagment";
+            managementNode.ForeColor = System.Drawing.Color.Chocolate;
+            managementNode.ImageKey = "folder";
+            managementNode.SelectedImageKey = "folder";
+            treeNodeCollection.Add(managementNode);
+        }
+
+        /// <summary>
+        /// Fills the list of collecting sites as "name, country", the form AddNewSite adds them in.
+        /// </summary>
+        public void PopulateSites(ComboBox sites)
+        {
+            if (Pub.sitesconnect.State.ToString() != "Open") Pub.sitesconnect.Open();
+            FbCommand reading = new FbCommand("select name, country from sites order by name;", Pub.sitesconnect);
+            FbDataReader sitesData = reading.ExecuteReader();
+            while (sitesData.Read())
+                sites.Items.Add(sitesData["name"].ToString().Trim() + ", " + sitesData["country"].ToString().Trim());
+            sitesData.Close();
+        }
     }
 }

@@ -3,7 +3,7 @@ namespace ZaltaLix
     using System;
     using System.Windows.Forms;
     using FirebirdSql.Data.FirebirdClient;
-    using dorneTec;
+    using DorneTec;
 
     public partial class FormMain : Form
     {

@@ -264,6 +264,8 @@ namespace ZaltaLix
 
             cs.Database = DbName;
             cs.ServerType = FbServerType.Embedded;
+            cs.ClientLibrary = Pub.Config_fbclient;
+            cs.UserID = Pub.Config_fbuser;
             // With pooling off, Close really releases the embedded database file. Switching files
             // and CloseAll rely on this.
             cs.Pooling = false;
@@ -422,6 +424,8 @@ namespace ZaltaLix
 
             cs.Database = DbName;
             cs.ServerType = FbServerType.Embedded;
+            cs.ClientLibrary = Pub.Config_fbclient;
+            cs.UserID = Pub.Config_fbuser;
             cs.Pooling = false;
 
             ConnectionString = cs.ToString();
@@ -447,6 +451,8 @@ namespace ZaltaLix
 
             cs.Database = DbName;
             cs.ServerType = FbServerType.Embedded;
+            cs.ClientLibrary = Pub.Config_fbclient;
+            cs.UserID = Pub.Config_fbuser;
             cs.Pooling = false;
 
             ConnectionString = cs.ToString();
@@ -957,6 +963,8 @@ namespace ZaltaLix
 
             cs.Database = DbName;
             cs.ServerType = FbServerType.Embedded;
+            cs.ClientLibrary = Pub.Config_fbclient;
+            cs.UserID = Pub.Config_fbuser;
 
             // When creation at the chosen path fails, Zaltalix.fdb in the startup folder is used
             // instead. If that fallback file already exists, it is returned as it is and no tables
@@ -1152,6 +1160,8 @@ namespace ZaltaLix
 
             cs.Database = DbName;
             cs.ServerType = FbServerType.Embedded;
+            cs.ClientLibrary = Pub.Config_fbclient;
+            cs.UserID = Pub.Config_fbuser;
 
             try
             {
@@ -1318,6 +1328,8 @@ namespace ZaltaLix
 
             cs.Database = DbName;
             cs.ServerType = FbServerType.Embedded;
+            cs.ClientLibrary = Pub.Config_fbclient;
+            cs.UserID = Pub.Config_fbuser;
 
             FbConnection.CreateDatabase(cs.ToString());
 
@@ -1381,6 +1393,8 @@ namespace ZaltaLix
 
             cs.Database = DbName;
             cs.ServerType = FbServerType.Embedded;
+            cs.ClientLibrary = Pub.Config_fbclient;
+            cs.UserID = Pub.Config_fbuser;
 
             FbConnection.CreateDatabase(cs.ToString());
 

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace ZaltaLix
+{
+    // SKELETON: to be completed
+    public partial class FormProperties : Form
+    {
+    }
+}
