@@ -47,7 +47,7 @@ namespace ZaltaLix
                     }
                     else
                     {
-                        iTeller = (int)dr["COUNT"];
+                        iTeller = Convert.ToInt32(dr["COUNT"]);
                         // At 100 or more fossils, the dialog is disposed inside Load, so it closes
                         // before the user can enter anything.
                         if (iTeller >= 100)

@@ -90,6 +90,7 @@ namespace ZaltaLix
             cs.ServerType = FbServerType.Embedded;
             cs.ClientLibrary = Pub.Config_fbclient;
             cs.UserID = Pub.Config_fbuser;
+            cs.Charset = "WIN1252";
             cs.Pooling = false;
 
             // Connect to the database  

@@ -734,5 +734,40 @@ namespace ZaltaLix
                 sites.Items.Add(sitesData["name"].ToString().Trim() + ", " + sitesData["country"].ToString().Trim());
             sitesData.Close();
         }
+
+        #region edit handlers
+
+        /// <summary>
+        /// Genus, subgenus and species refill the name labels, which UpdateFossil stores as the
+        /// fossil's name.
+        /// </summary>
+        private void textName_TextChanged(object sender, EventArgs e)
+        {
+            string italic;
+            string nonItalic;
+            Pub.SetItalic(textGenus.Text, textSubGenus.Text, textSpecies.Text, out italic, out nonItalic);
+            toolStripLabelName.Text = italic;
+            toolStripLabelNonItalic.Text = nonItalic;
+            Pub.Is_Changed = true;
+        }
+
+        /// <summary>
+        /// The chosen site becomes the fossil's site; UpdateFossil reads it from comboSites.Text
+        /// and textCollectingSite.Tag.
+        /// </summary>
+        private void comboSites_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            labelSites.Text = comboSites.Text;
+            textCollectingSite.Tag = comboSites.Text;
+            Pub.Is_Changed = true;
+        }
+
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            formAbout = new FormAbout();
+            formAbout.Show();
+        }
+
+        #endregion
     }
 }

@@ -679,6 +679,108 @@ namespace ZaltaLix
         }
 
         /// <summary>
+        /// Picture 1, as buttonPicture2_Click; public, as FormSites shows a fossil's picture with it.
+        /// </summary>
+        public void buttonPicture1_Click(object sender, EventArgs e)
+        {
+            Double percent = 0;
+            Pub.ImageNbr = 1;
+            if (!Pub.BFormImage)
+            {
+                FormImage FM = new FormImage();
+                FM.Show();
+            }
+            Pub.formImage.axGdViewer1.CloseImage();
+            Application.DoEvents();
+            if (groupBoxPicture1.Visible)
+            {
+                Pub.formImage.pictureBox1.Visible = groupBoxPicture1.Visible; ;
+                Pub.formImage.pictureBox1.Image = pictureBox1.Image;
+            }
+            else
+            {
+                Pub.formImage.pictureBox1.Visible = groupBoxPicture1.Visible; ;
+            }
+            if (groupBoxPicture2.Visible)
+            {
+                Pub.formImage.pictureBox2.Visible = groupBoxPicture2.Visible; ;
+                Pub.formImage.pictureBox2.Image = pictureBox2.Image;
+            }
+            else
+            {
+                Pub.formImage.pictureBox2.Visible = groupBoxPicture2.Visible; ;
+            }
+            if (groupBoxPicture3.Visible)
+            {
+                Pub.formImage.pictureBox3.Visible = groupBoxPicture3.Visible; ;
+                Pub.formImage.pictureBox3.Image = pictureBox3.Image;
+            }
+            else
+            {
+                Pub.formImage.pictureBox3.Visible = groupBoxPicture3.Visible; ;
+            }
+            if (groupBoxPicture4.Visible)
+            {
+                Pub.formImage.pictureBox4.Visible = groupBoxPicture4.Visible; ;
+                Pub.formImage.pictureBox4.Image = pictureBox4.Image;
+            }
+            else
+            {
+                Pub.formImage.pictureBox4.Visible = groupBoxPicture4.Visible; ;
+            }
+            if (groupBoxPicture5.Visible)
+            {
+                Pub.formImage.pictureBox5.Visible = groupBoxPicture5.Visible; ;
+                Pub.formImage.pictureBox5.Image = pictureBox5.Image;
+            }
+            else
+            {
+                Pub.formImage.pictureBox5.Visible = groupBoxPicture5.Visible; ;
+            }
+            if (groupBoxPicture6.Visible)
+            {
+                Pub.formImage.pictureBox6.Visible = groupBoxPicture6.Visible; ;
+                Pub.formImage.pictureBox6.Image = pictureBox6.Image;
+            }
+            else
+            {
+                Pub.formImage.pictureBox6.Visible = groupBoxPicture6.Visible; ;
+            }
+            Pub.formImage.Text = toolStripLabelNumber.Text + " : " + toolStripLabelName.Text;
+            Pub.formImage.axGdViewer1.DisplayFromFile(Application.StartupPath + "\\image_1.jpg");
+            Pub.formImage.buttonUndo.Tag = Application.StartupPath + "\\image_1.jpg";
+            Pub.formImage.axGdViewer1.SetZoomFitControl();
+            percent = Pub.formImage.axGdViewer1.Zoom * 100;
+            Pub.formImage.label1.Text = String.Format("Zoom = {0}%", (int)percent);
+            Pub.formImage.trackBar1.Value = (int)percent;
+            if (Pub.Image1_info.Trim() == "")
+            {
+                Pub.formImage.TextInfo.Text = "Width : " + Pub.formImage.axGdViewer1.ImageWidth.ToString() + Environment.NewLine;
+                Pub.formImage.TextInfo.Text += "Height : " + Pub.formImage.axGdViewer1.ImageHeight.ToString() + Environment.NewLine;
+                Pub.formImage.TextInfo.Text += "Horizontal resolution : " + Pub.formImage.axGdViewer1.HorizontalResolution.ToString() + Environment.NewLine;
+                Pub.formImage.TextInfo.Text += "Vertical resolution : " + Pub.formImage.axGdViewer1.VerticalResolution.ToString() + Environment.NewLine;
+            }
+            else
+            {
+                Pub.formImage.TextInfo.Text = Pub.Image1_info;
+            }
+            Pub.formImage.Focus();
+        }
+
+        /// <summary>
+        /// Moves a picture one place: buttonRightN swaps slots N and N+1, buttonLeftN slots N-1
+        /// and N. The fossil is read again to show the new order.
+        /// </summary>
+        private void buttonLeftRight_Click(object sender, EventArgs e)
+        {
+            Button button = (Button)sender;
+            int slot = Convert.ToInt32(button.Name.Substring(button.Name.Length - 1));
+            FireB.UpdateFossil(toolStripLabelID.Text);
+            FireB.UpdateImageOrder((button.Name.StartsWith("buttonRight") ? slot : slot - 1).ToString());
+            ReadFossil(toolStripLabelID.Text);
+        }
+
+        /// <summary>
         /// Handles selection in the group tree. It clears the selection in the other tree so that
         /// only one tree shows a selected node.
         /// </summary>

@@ -717,5 +717,45 @@ namespace ZaltaLix
                     break;
             }
         }
+
+        // The add menu, context menu and toolbar items do what the tree's add node does.
+        private void addFossilToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FireB.UpdateFossil(toolStripLabelID.Text);
+            if (Pub.BFormAdd == false)
+            {
+                Pub.formAdd = new FormAdd();
+                Pub.formAdd.Show();
+            }
+            Pub.formAdd.BringToFront();
+        }
+
+        // buttonSites and toolStripButtonSites: one sites window at a time.
+        private void buttonSites_Click(object sender, EventArgs e)
+        {
+            FireB.UpdateFossil(toolStripLabelID.Text);
+            if (!Pub.BFormSites)
+            {
+                Pub.formSites = new FormSites();
+                Pub.formSites.Show();
+            }
+            else
+            {
+                Pub.formSites.BringToFront();
+            }
+        }
+
+        private void importoldCollectinSitesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!Pub.BFormImportAccessSites)
+            {
+                Pub.formImportAccessSites = new FormImportAccessSites();
+                Pub.formImportAccessSites.Show();
+            }
+            else
+            {
+                Pub.formImportAccessSites.BringToFront();
+            }
+        }
     }
 }

@@ -141,6 +141,17 @@ namespace ZaltaLix
         /// </summary>
         public static void ReadLanguageFile(string name)
         {
+            // One key=value line per text; the value runs from the first '=' to the end of the line.
+            string[] lines = File.ReadAllLines(Config_languagefolder + "\\" + name + ".txt");
+            lll.Clear();
+            foreach (string line in lines)
+            {
+                int eq = line.IndexOf('=');
+                if (eq < 1) continue;
+                lll[line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();
+            }
+            Config_language = name;
+            SetLanguage();
         }
 
         /// <summary>
@@ -148,6 +159,55 @@ namespace ZaltaLix
         /// </summary>
         public static void SetLanguage()
         {
+            if (BFormMain)
+            {
+                formMain.labelKingdom.Text = lll["main_kingdom"].ToString();
+                formMain.labelPhylum.Text = lll["main_phylum"].ToString();
+                formMain.labelSubPhylum.Text = lll["main_subphylum"].ToString();
+                formMain.labelClass.Text = lll["main_class"].ToString();
+                formMain.labelSubClass.Text = lll["main_subclass"].ToString();
+                formMain.labelOrder.Text = lll["main_order"].ToString();
+                formMain.labelSubOrder.Text = lll["main_suborder"].ToString();
+                formMain.labelSuperFamily.Text = lll["main_sfamily"].ToString();
+                formMain.labelFamily.Text = lll["main_family"].ToString();
+                formMain.labelGenus.Text = lll["main_genus"].ToString();
+                formMain.labelSpecies.Text = lll["main_species"].ToString();
+                formMain.labelPrice.Text = lll["main_price"].ToString();
+                formMain.labelAcquisitionDate.Text = lll["main_adate"].ToString();
+                formMain.labelRoom.Text = lll["main_room"].ToString();
+                formMain.labelCabinet.Text = lll["main_cabinet"].ToString();
+                formMain.labelDrawer.Text = lll["main_drawer"].ToString();
+                formMain.labelNbrOfSpecimen.Text = lll["main_specimen"].ToString();
+                formMain.checkBoxFound.Text = lll["main_found"].ToString();
+                formMain.checkBoxBought.Text = lll["main_bought"].ToString();
+                formMain.checkBoxGift.Text = lll["main_gift"].ToString();
+                formMain.checkBoxTraded.Text = lll["main_traded"].ToString();
+                formMain.checkBoxAvailSale.Text = lll["main_forsale"].ToString();
+                formMain.checkBoxAvailTrade.Text = lll["main_fortrade"].ToString();
+                formMain.groupBox1.Text = lll["main_taxonomy"].ToString();
+                formMain.groupBox2.Text = lll["main_period"].ToString();
+                formMain.groupBox4.Text = lll["main_descr"].ToString();
+                formMain.groupCollectingSite.Text = lll["main_site"].ToString();
+                formMain.groupBox5.Text = lll["main_origin"].ToString();
+                formMain.groupBox6.Text = lll["main_notes"].ToString();
+                formMain.groupBox7.Text = lll["main_storage"].ToString();
+                // As in FormPrint, older language files may lack the later ranks.
+                try
+                {
+                    formMain.labelSuperOrder.Text = lll["main_superorder"].ToString();
+                    formMain.labelInfraOrder.Text = lll["main_infraorder"].ToString();
+                    formMain.labelSubGenus.Text = lll["main_subgenus"].ToString();
+                }
+                catch { }
+            }
+            // These captions name the fossil shown in the main window.
+            if (BFormGroups)
+            {
+                formGroups.groupBoxSelect.Text = string.Format(lll["groups_select"].ToString(), formMain.toolStripLabelNumber.Text);
+                formGroups.labelGroupManagment.Text = string.Format(lll["groups_info"].ToString(), formMain.toolStripLabelNumber.Text);
+            }
+            if (BFormAdd)
+                formAdd.labelDuplicate.Text = string.Format(lll["add_duplicate"].ToString(), formMain.toolStripLabelNumber.Text);
         }
 
         /// <summary>

@@ -75,7 +75,7 @@ namespace ZaltaLix
             {
                 // Firebird names an unaliased count column COUNT, so the result is read by that
                 // name.
-                nbr = (int)nl["COUNT"];
+                nbr = Convert.ToInt32(nl["COUNT"]);
             }
             nl.Close();
             nl.Dispose();
@@ -266,6 +266,7 @@ namespace ZaltaLix
             cs.ServerType = FbServerType.Embedded;
             cs.ClientLibrary = Pub.Config_fbclient;
             cs.UserID = Pub.Config_fbuser;
+            cs.Charset = "WIN1252";
             // With pooling off, Close really releases the embedded database file. Switching files
             // and CloseAll rely on this.
             cs.Pooling = false;
@@ -426,6 +427,7 @@ namespace ZaltaLix
             cs.ServerType = FbServerType.Embedded;
             cs.ClientLibrary = Pub.Config_fbclient;
             cs.UserID = Pub.Config_fbuser;
+            cs.Charset = "WIN1252";
             cs.Pooling = false;
 
             ConnectionString = cs.ToString();
@@ -453,6 +455,7 @@ namespace ZaltaLix
             cs.ServerType = FbServerType.Embedded;
             cs.ClientLibrary = Pub.Config_fbclient;
             cs.UserID = Pub.Config_fbuser;
+            cs.Charset = "WIN1252";
             cs.Pooling = false;
 
             ConnectionString = cs.ToString();
@@ -965,6 +968,7 @@ namespace ZaltaLix
             cs.ServerType = FbServerType.Embedded;
             cs.ClientLibrary = Pub.Config_fbclient;
             cs.UserID = Pub.Config_fbuser;
+            cs.Charset = "WIN1252";
 
             // When creation at the chosen path fails, Zaltalix.fdb in the startup folder is used
             // instead. If that fallback file already exists, it is returned as it is and no tables
@@ -1162,6 +1166,7 @@ namespace ZaltaLix
             cs.ServerType = FbServerType.Embedded;
             cs.ClientLibrary = Pub.Config_fbclient;
             cs.UserID = Pub.Config_fbuser;
+            cs.Charset = "WIN1252";
 
             try
             {
@@ -1330,6 +1335,7 @@ namespace ZaltaLix
             cs.ServerType = FbServerType.Embedded;
             cs.ClientLibrary = Pub.Config_fbclient;
             cs.UserID = Pub.Config_fbuser;
+            cs.Charset = "WIN1252";
 
             FbConnection.CreateDatabase(cs.ToString());
 
@@ -1395,6 +1401,7 @@ namespace ZaltaLix
             cs.ServerType = FbServerType.Embedded;
             cs.ClientLibrary = Pub.Config_fbclient;
             cs.UserID = Pub.Config_fbuser;
+            cs.Charset = "WIN1252";
 
             FbConnection.CreateDatabase(cs.ToString());
 
