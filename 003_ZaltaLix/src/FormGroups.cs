@@ -63,7 +63,7 @@ namespace ZaltaLix
                 {
                     // Firebird names the count(*) column COUNT; any nonzero count means the fossil
                     // is already in that group and it starts ticked.
-                    if ((int)FireBirdCommandsBReader["COUNT"] == 0)
+                    if (Convert.ToInt32(FireBirdCommandsBReader["COUNT"]) == 0)
                     {
                         checkedListBox1.Items.Add(FireBirdCommandsReader["group_name"].ToString());
                     }

@@ -143,7 +143,7 @@ namespace ZaltaLix
         public ToolStripMenuItem lllToolStripMenuItem7;
         public ToolStripMenuItem lllToolStripMenuItem8;
         public ToolStripMenuItem lllToolStripMenuItem9;
-        private GroupBox groupBox10;
+        public GroupBox groupBox10;
         public GroupBox groupBoxPicture1;
         public PictureBox pictureBox1;
         private GroupBox groupBoxPicture2;

@@ -189,6 +189,7 @@ namespace ZaltaLix
                 formMain.groupBox4.Text = lll["main_descr"].ToString();
                 formMain.groupCollectingSite.Text = lll["main_site"].ToString();
                 formMain.groupBox5.Text = lll["main_origin"].ToString();
+                formMain.groupBox10.Text = lll["main_bib"].ToString();
                 formMain.groupBox6.Text = lll["main_notes"].ToString();
                 formMain.groupBox7.Text = lll["main_storage"].ToString();
                 // As in FormPrint, older language files may lack the later ranks.
@@ -217,7 +218,7 @@ namespace ZaltaLix
         public static void ReadFavoritesXML()
         {
             XmlDocument doc = new XmlDocument();
-            doc.Load(Application.StartupPath + "\\favorites.xml");
+            doc.Load(Path.GetDirectoryName(ConfigFile) + "\\favorites.xml");
             foreach (XmlElement favorite in doc.GetElementsByTagName("favorite"))
             {
                 string url = favorite.GetAttribute("url");

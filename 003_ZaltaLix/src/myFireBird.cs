@@ -1530,7 +1530,7 @@ namespace ZaltaLix
 
             while (nl.Read())
             {
-                nbr = (int)nl["COUNT"];
+                nbr = Convert.ToInt32(nl["COUNT"]);
 
             }
             nl.Close();

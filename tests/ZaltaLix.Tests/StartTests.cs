@@ -10,7 +10,7 @@ namespace ZaltaLix.Tests
         /// <summary>
         /// Adds a fossil with the given number through the tree's add node and FormAdd, as a user does.
         /// </summary>
-        public static void AddFossil(FormMain form, string number)
+        internal static void AddFossil(FormMain form, string number)
         {
             TreeNode addNode = form.treeView1.Nodes[0].Nodes.Cast<TreeNode>().Last();
             form.treeView1.SelectedNode = addNode;
