@@ -6,6 +6,8 @@ namespace ZaltaLix
 
         protected override void Dispose(bool disposing)
         {
+            // Cleared here too: the demo limit disposes the form inside Load.
+            Pub.BFormAdd = false;
             if (disposing && (components != null))
             {
                 components.Dispose();

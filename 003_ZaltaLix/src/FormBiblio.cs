@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Windows.Forms;
 
 using FirebirdSql.Data.FirebirdClient;
@@ -31,10 +32,10 @@ namespace ZaltaLix
             Text = Pub.lll["biblio_title"].ToString();
 
             // The bibliography file is opened (created when missing) the first time it is needed;
-            // CloseAll closes it at exit.
+            // CloseAll closes it at exit. FileInfo gives the full path, as for the sites file.
             if (Pub.bibconnect == null)
             {
-                new myFireBird().OpenBibliography(Pub.Config_bibliography);
+                new myFireBird().OpenBibliography(new FileInfo(Pub.Config_bibliography).FullName);
             }
             if (Pub.bibconnect.State.ToString() != "Open")
             {

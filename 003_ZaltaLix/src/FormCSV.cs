@@ -757,9 +757,17 @@ namespace ZaltaLix
 			// 9:5:2.
 			mvarContent = mydatetime.Year.ToString() + "/" + mydatetime.Month.ToString() + "/" + mydatetime.Day.ToString() + " " + mydatetime.Hour.ToString() + ":" + mydatetime.Minute.ToString() + ":" + mydatetime.Second.ToString();
 			mSQLcommand = mSQLcommand + ",'" + mvarContent + "'";
-			mydatetime = (DateTime)reader["date_modif"];
-			mvarContent = mydatetime.Year.ToString() + "/" + mydatetime.Month.ToString() + "/" + mydatetime.Day.ToString() + " " + mydatetime.Hour.ToString() + ":" + mydatetime.Minute.ToString() + ":" + mydatetime.Second.ToString();
-			mSQLcommand = mSQLcommand + ",'" + mvarContent + "'";
+			// A fossil not edited since it was added has no date_modif; it is copied as NULL.
+			if (reader["date_modif"] == DBNull.Value)
+			{
+				mSQLcommand = mSQLcommand + ",NULL";
+			}
+			else
+			{
+				mydatetime = (DateTime)reader["date_modif"];
+				mvarContent = mydatetime.Year.ToString() + "/" + mydatetime.Month.ToString() + "/" + mydatetime.Day.ToString() + " " + mydatetime.Hour.ToString() + ":" + mydatetime.Minute.ToString() + ":" + mydatetime.Second.ToString();
+				mSQLcommand = mSQLcommand + ",'" + mvarContent + "'";
+			}
 			mSQLcommand = mSQLcommand + ",'" + reader["name_enterer"].ToString().Replace(@"'", "") + "'";
 			mSQLcommand = mSQLcommand + ",'" + reader["old_number"].ToString().Replace(@"'", "") + "'";
 			mSQLcommand = mSQLcommand + ",'" + reader["biblio"].ToString().Replace(@"'", "") + "'";

@@ -103,6 +103,7 @@ namespace ZaltaLix {
 
 			// The temp folder is emptied first, so the browser never shows output left over from
 			// an earlier run.
+			System.IO.Directory.CreateDirectory(Pub.Config_printtempfolder);
 			String[] af = System.IO.Directory.GetFiles(Pub.Config_printtempfolder);
 			foreach (String sf in af) {
 				System.IO.File.Delete(sf);
@@ -117,7 +118,7 @@ namespace ZaltaLix {
 			while (toolStripStatusLabel1.Text != "...") {
 				Application.DoEvents();
 			}
-			webBrowser1.ShowPrintPreviewDialog();
+			try { webBrowser1.ShowPrintPreviewDialog(); } catch (NotImplementedException) { }
 			Pub.formMain.ReadFossil(fo);
 			Cursor.Current = Cursors.Default;
 		}
@@ -396,6 +397,9 @@ namespace ZaltaLix {
 				// DocumentCompleted sets it.
 				toolStripStatusLabel1.Text = af_main;
 				webBrowser1.Navigate(new Uri(af_main));
+				// Mono's WebBrowser has no engine and never completes a page; the page written above
+				// is the result there.
+				if (Type.GetType("Mono.Runtime") != null) { toolStripStatusLabel1.Text = "..."; return; }
 				while (webBrowser1.IsBusy) {
 					Application.DoEvents();
 				}
@@ -493,13 +497,13 @@ namespace ZaltaLix {
 			body = body.Replace("{Collection}", textBoxNameCollection.Text);
 
 			// Image names come from the record number with '/' turned into '_'. For example number
-			// "12/3" gives "12_3_1.JPG".
-			body = body.Replace("{Image_1}", Pub.formMain.toolStripLabelNumber.Text.ToString().Replace('/', '_') + "_1.JPG");
-			body = body.Replace("{Image_2}", Pub.formMain.toolStripLabelNumber.Text.ToString().Replace('/', '_') + "_2.JPG");
-			body = body.Replace("{Image_3}", Pub.formMain.toolStripLabelNumber.Text.ToString().Replace('/', '_') + "_3.JPG");
-			body = body.Replace("{Image_4}", Pub.formMain.toolStripLabelNumber.Text.ToString().Replace('/', '_') + "_4.JPG");
-			body = body.Replace("{Image_5}", Pub.formMain.toolStripLabelNumber.Text.ToString().Replace('/', '_') + "_5.JPG");
-			body = body.Replace("{Image_6}", Pub.formMain.toolStripLabelNumber.Text.ToString().Replace('/', '_') + "_6.JPG");
+			// "12/3" gives "12_3_1.jpg".
+			body = body.Replace("{Image_1}", Pub.formMain.toolStripLabelNumber.Text.ToString().Replace('/', '_') + "_1.jpg");
+			body = body.Replace("{Image_2}", Pub.formMain.toolStripLabelNumber.Text.ToString().Replace('/', '_') + "_2.jpg");
+			body = body.Replace("{Image_3}", Pub.formMain.toolStripLabelNumber.Text.ToString().Replace('/', '_') + "_3.jpg");
+			body = body.Replace("{Image_4}", Pub.formMain.toolStripLabelNumber.Text.ToString().Replace('/', '_') + "_4.jpg");
+			body = body.Replace("{Image_5}", Pub.formMain.toolStripLabelNumber.Text.ToString().Replace('/', '_') + "_5.jpg");
+			body = body.Replace("{Image_6}", Pub.formMain.toolStripLabelNumber.Text.ToString().Replace('/', '_') + "_6.jpg");
 
 			body = body.Replace("{L_Name}", Pub.lll["print_l_name"].ToString());
 			body = body.Replace("{L_Site}", Pub.lll["main_site"].ToString());
@@ -599,6 +603,7 @@ namespace ZaltaLix {
 		private void buttonPrint_Click(object sender, EventArgs e) {
 			Cursor.Current = Cursors.WaitCursor;
 
+			System.IO.Directory.CreateDirectory(Pub.Config_printtempfolder);
 			String[] af = System.IO.Directory.GetFiles(Pub.Config_printtempfolder);
 			foreach (String sf in af) {
 				System.IO.File.Delete(sf);
@@ -609,7 +614,7 @@ namespace ZaltaLix {
 			while (toolStripStatusLabel1.Text != "...") {
 				Application.DoEvents();
 			}
-			webBrowser1.ShowPrintDialog();
+			try { webBrowser1.ShowPrintDialog(); } catch (NotImplementedException) { }
 			Pub.formMain.ReadFossil(fo);
 			Cursor.Current = Cursors.Default;
 		}

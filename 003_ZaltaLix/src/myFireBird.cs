@@ -1402,6 +1402,7 @@ namespace ZaltaLix
             cs.ClientLibrary = Pub.Config_fbclient;
             cs.UserID = Pub.Config_fbuser;
             cs.Charset = "WIN1252";
+            cs.Pooling = false;
 
             FbConnection.CreateDatabase(cs.ToString());
 
@@ -1613,6 +1614,18 @@ namespace ZaltaLix
             if (Pub.connect.State.ToString() != "Open")
             {
                 Pub.connect.Open();
+            }
+
+            // Each shown picture first takes its slot as its place, so the two places written
+            // below fit among the others: a new picture has none and a deleted one leaves a gap.
+            PictureBox[] pictures = { Pub.formMain.pictureBox1, Pub.formMain.pictureBox2, Pub.formMain.pictureBox3, Pub.formMain.pictureBox4, Pub.formMain.pictureBox5, Pub.formMain.pictureBox6 };
+            for (int slot = 0; slot < 6; slot++)
+            {
+                if (pictures[slot].Image == null) continue;
+                cmd = new FbCommand("update images set volgorde = @volgorde where id = @id;", Pub.connect);
+                cmd.Parameters.AddWithValue("@volgorde", slot + 1);
+                cmd.Parameters.AddWithValue("@id", pictures[slot].Tag.ToString());
+                cmd.ExecuteNonQuery();
             }
 
             if (swap == "1")

@@ -166,13 +166,15 @@ namespace DorneTecStandIn
         }
 
         /// <summary>
-        /// A tag's value as text, by its EXIF type: 2 text, 3 unsigned short, 4 unsigned long,
-        /// 5 unsigned rational; any other type by its length.
+        /// A tag's value as text, by its EXIF type: 1 byte, 2 text, 3 unsigned short, 4 unsigned
+        /// long, 5 unsigned rational; any other type by its length.
         /// </summary>
         private static string TagValue(PropertyItem tag)
         {
             switch (tag.Type)
             {
+                case 1:
+                    return tag.Value[0].ToString();
                 case 2:
                     return Encoding.ASCII.GetString(tag.Value).TrimEnd('\0');
                 case 3:

@@ -1,4 +1,5 @@
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -32,6 +33,7 @@ namespace ZaltaLix.Tests
         {
             FormMain form = TestFolder.StartMain();
             form.bibliographyToolStripMenuItem.PerformClick();
+            Assert.True(File.Exists(Path.Combine(Path.GetDirectoryName(Pub.ConfigFile), "Bibliography.fdb")));
             Add("Barrande", "Systeme silurien");
             Add("Walcott", "Cambrian trilobites");
 

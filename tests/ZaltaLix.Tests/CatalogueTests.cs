@@ -11,7 +11,7 @@ namespace ZaltaLix.Tests
     {
         static string[] Texts(FormMain form)
         {
-            return form.treeView1.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
+            return form.treeView1.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text.Trim()).ToArray();
         }
 
         /// <summary>

@@ -64,6 +64,7 @@ namespace ZaltaLix.Tests
             string text = Answer("OK", () => form.toolStripButtonAddFossil.PerformClick());
             Assert.Equal(Pub.lll["about_expired"].ToString(), text);
             Assert.True(Pub.formAdd.IsDisposed);
+            Assert.False(Pub.BFormAdd);
             form.Close();
         }
 

@@ -1,4 +1,6 @@
-using System.Diagnostics;
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -9,8 +11,8 @@ namespace ZaltaLix.Tests
     public class PictureTests
     {
         /// <summary>
-        /// Adds a picture file to the current fossil with the Add picture button, as a user does:
-        /// while the file dialog is open, its file name is set and the dialog closed.
+        /// Adds a file to the current fossil with the Add picture button, as a user does: while the
+        /// file dialog is open, its file name is set and the dialog closed.
         /// </summary>
         static void AddPicture(FormMain form, string file)
         {
@@ -34,16 +36,16 @@ namespace ZaltaLix.Tests
             timer.Dispose();
         }
 
-        static Button FindButton(FormMain form, string name)
-        {
-            return (Button)form.Controls.Find(name, true)[0];
-        }
-
         static string Picture(int width, int height)
         {
-            string file = Path.Combine(Path.GetTempPath(), "zaltalix-" + width + "x" + height + ".jpg");
-            Process.Start("convert", "-size " + width + "x" + height + " xc:red " + file).WaitForExit();
+            string file = Path.Combine(Path.GetTempPath(), "zaltalix-" + Guid.NewGuid().ToString("N") + ".jpg");
+            new Bitmap(width, height).Save(file, ImageFormat.Jpeg);
             return file;
+        }
+
+        static Control Find(FormMain form, string name)
+        {
+            return form.Controls.Find(name, true)[0];
         }
 
         [Fact]
@@ -54,25 +56,39 @@ namespace ZaltaLix.Tests
             AddPicture(form, Picture(2000, 1000));
             AddPicture(form, Picture(400, 300));
 
-            Assert.True(form.groupBoxPicture1.Visible && form.Controls.Find("groupBoxPicture2", true)[0].Visible);
+            Assert.True(form.groupBoxPicture1.Visible && Find(form, "groupBoxPicture2").Visible);
+            // The wide picture is stored 1536 wide, the narrow one as it is.
             Assert.Equal(1536, form.pictureBox1.Image.Width);
-            Assert.StartsWith("Width : 1536" + System.Environment.NewLine + "Heigth : 768", Pub.Image1_info);
+            Assert.StartsWith("Width : 1536" + Environment.NewLine + "Heigth : 768", Pub.Image1_info);
             Assert.StartsWith("Width : 400", Pub.Image2_info);
             object wide = form.pictureBox1.Tag;
-            object small = form.pictureBox2.Tag;
+            object narrow = form.pictureBox2.Tag;
 
-            FindButton(form, "buttonLeft2").PerformClick();
-            Assert.Equal(small, form.pictureBox1.Tag);
+            ((Button)Find(form, "buttonLeft2")).PerformClick();
+            Assert.Equal(narrow, form.pictureBox1.Tag);
             Assert.Equal(wide, form.pictureBox2.Tag);
-            FindButton(form, "buttonRight1").PerformClick();
+            ((Button)Find(form, "buttonRight1")).PerformClick();
             Assert.Equal(wide, form.pictureBox1.Tag);
 
-            FindButton(form, "buttonPicture2").PerformClick();
+            ((Button)Find(form, "buttonPicture2")).PerformClick();
             Assert.Equal(Pub.Image2_info, Pub.formImage.TextInfo.Text);
             // 400 x 300 fits the 560 x 480 viewer at 140%.
             Assert.Equal("Zoom = 140%", Pub.formImage.label1.Text);
             Pub.formImage.Close();
             Assert.False(Pub.BFormImage);
+            form.Close();
+        }
+
+        [Fact]
+        public void AFileThatIsNoPictureIsSkipped()
+        {
+            FormMain form = TestFolder.StartMain();
+            StartTests.AddFossil(form, "P2");
+            string file = Path.Combine(Path.GetTempPath(), "zaltalix-" + Guid.NewGuid().ToString("N") + ".jpg");
+            File.WriteAllText(file, "no picture");
+            AddPicture(form, file);
+
+            Assert.False(form.groupBoxPicture1.Visible);
             form.Close();
         }
     }

@@ -1,0 +1,129 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ZaltaLix.Tests
+{
+    public class OutputTests
+    {
+        /// <summary>
+        /// Adds a fossil with its name, and a picture to it with the Add picture button: while the
+        /// file dialog is open, its file name is set and the dialog closed.
+        /// </summary>
+        static void AddFossil(FormMain form, string number, string genus, string species)
+        {
+            StartTests.AddFossil(form, number);
+            form.textGenus.Text = genus;
+            form.textSpecies.Text = species;
+            string file = Path.Combine(Path.GetTempPath(), "zaltalix-" + Guid.NewGuid().ToString("N") + ".jpg");
+            new Bitmap(400, 300).Save(file, ImageFormat.Jpeg);
+            OpenFileDialog dialog = (OpenFileDialog)typeof(FormMain).GetField("openFileDialog1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open.Modal)
+                    {
+                        timer.Stop();
+                        dialog.FileName = file;
+                        open.Close();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            form.buttonAddImage.PerformClick();
+            timer.Dispose();
+        }
+
+        [Fact]
+        public void TheFindBoxListsTheMatchingFossilsAndShowsTheChosenOne()
+        {
+            FormMain form = TestFolder.StartMain();
+            StartTests.AddFossil(form, "F1");
+            form.textSpecies.Text = "commune";
+            StartTests.AddFossil(form, "F2");
+            form.textSpecies.Text = "rana";
+
+            form.toolStripFindText.Text = "commun";
+            form.toolStripButtonFind.PerformClick();
+            Assert.Equal(1, Pub.formQuery.checkedListBox1.Items.Count);
+
+            Pub.formQuery.checkedListBox1.SelectedIndex = 0;
+            Assert.Equal("F1", form.toolStripLabelNumber.Text);
+            Assert.Equal("commune", form.textSpecies.Text);
+            Pub.formQuery.buttonClose.PerformClick();
+            form.Close();
+        }
+
+        [Fact]
+        public void APreviewOfTwoFossilsWritesTheirSheetsAndListing()
+        {
+            FormMain form = TestFolder.StartMain();
+            AddFossil(form, "S1", "Dactylioceras", "commune");
+            AddFossil(form, "S2", "Phacops", "rana");
+            form.toolStripFindText.Text = "s";
+            form.findToolStripMenuItem.PerformClick();
+            form.printToolStripButton.PerformClick();
+            Pub.formPrint.radioButton9.Checked = true;
+
+            Pub.formPrint.buttonPreview.PerformClick();
+            string full = File.ReadAllText(Path.Combine(Pub.Config_printtempfolder, "full.html"));
+            Assert.Contains("<i>Dactylioceras commune</i>", full);
+            Assert.Contains("<i>Phacops rana</i>", full);
+            Assert.Contains("src=\"S2_1.jpg\"", full);
+            // One fossil a page: one page break between the two sheets.
+            Assert.Single(Regex.Matches(full, "page-break").Cast<Match>());
+            Assert.Equal(300, Image.FromFile(Path.Combine(Pub.Config_printtempfolder, "S1_1.jpg")).Height * 300 / 450);
+
+            Pub.formPrint.radioButton3.Checked = true;
+            Pub.formPrint.buttonPreview.PerformClick();
+            string listing = File.ReadAllText(Path.Combine(Pub.Config_printtempfolder, "listing.html"));
+            Assert.Contains("S1 <i>Dactylioceras commune</i>", listing);
+            Assert.Contains("src=\"S2_1.jpg\"", listing);
+            Assert.DoesNotContain("page-break-after: always\"></div>" + Environment.NewLine + "<div>", listing);
+            // The fossil shown before the preview is shown again.
+            Assert.Equal("S2", form.toolStripLabelNumber.Text);
+            Pub.formPrint.buttonCancel.PerformClick();
+            Pub.formQuery.buttonClose.PerformClick();
+            form.Close();
+        }
+
+        [Fact]
+        public void TheSlideShowBuildsThePageOfOneFossilAndOnItsTimerTheNext()
+        {
+            FormMain form = TestFolder.StartMain();
+            AddFossil(form, "L1", "Dactylioceras", "commune");
+            AddFossil(form, "L2", "Phacops", "rana");
+            form.toolStripButtonSlideShow.PerformClick();
+            form.slideshowToolStripMenuItem.PerformClick();
+            FormSlideShow show = Application.OpenForms.OfType<FormSlideShow>().Single();
+            TextBox number = (TextBox)typeof(FormSlideShow).GetField("textBox1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(show);
+
+            // The show starts at the fossil shown, then goes on to the next one.
+            Wait(() => number.Text == "L2");
+            Assert.Equal("Phacops", form.textGenus.Text);
+            Wait(() => number.Text == "L1");
+            Assert.Equal("Dactylioceras", form.textGenus.Text);
+
+            show.Close();
+            Assert.False(Pub.BFormSlideShow);
+            form.Close();
+        }
+
+        static void Wait(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (!done() && DateTime.Now < end)
+                Application.DoEvents();
+            Assert.True(done());
+        }
+    }
+}
