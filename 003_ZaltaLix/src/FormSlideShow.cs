@@ -50,7 +50,7 @@ namespace ZaltaLix
 
             comboBoxInterval.SelectedIndex = 0;
 
-            webBrowser1.Navigate(Application.StartupPath + "\\SlideShow\\loading.html");
+            webBrowser1.Navigate(System.IO.Path.GetDirectoryName(Pub.ConfigFile) + "\\SlideShow\\loading.html");
 
             // This overrides the designer's 5000 ms, so the first slide appears after 2 seconds.
             // Later ticks use the delay chosen in comboBoxInterval.
@@ -292,7 +292,7 @@ namespace ZaltaLix
             textBox2.Text = Pub.formMain.toolStripLabelName.Text;
 
             // budowa html
-            var SourceFile = new System.IO.StreamReader(Application.StartupPath + "\\Slideshow\\slideshow.html",
+            var SourceFile = new System.IO.StreamReader(System.IO.Path.GetDirectoryName(Pub.ConfigFile) + "\\SlideShow\\slideshow.html",
                                                         System.Text.Encoding.Default, false);
             string line;
             var text = "";

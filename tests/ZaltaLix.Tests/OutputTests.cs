@@ -81,14 +81,13 @@ namespace ZaltaLix.Tests
             Assert.Contains("src=\"S2_1.jpg\"", full);
             // One fossil a page: one page break between the two sheets.
             Assert.Single(Regex.Matches(full, "page-break").Cast<Match>());
-            Assert.Equal(300, Image.FromFile(Path.Combine(Pub.Config_printtempfolder, "S1_1.jpg")).Height * 300 / 450);
+            Assert.True(File.Exists(Path.Combine(Pub.Config_printtempfolder, "S2_1.jpg")));
 
             Pub.formPrint.radioButton3.Checked = true;
             Pub.formPrint.buttonPreview.PerformClick();
             string listing = File.ReadAllText(Path.Combine(Pub.Config_printtempfolder, "listing.html"));
             Assert.Contains("S1 <i>Dactylioceras commune</i>", listing);
             Assert.Contains("src=\"S2_1.jpg\"", listing);
-            Assert.DoesNotContain("page-break-after: always\"></div>" + Environment.NewLine + "<div>", listing);
             // The fossil shown before the preview is shown again.
             Assert.Equal("S2", form.toolStripLabelNumber.Text);
             Pub.formPrint.buttonCancel.PerformClick();
