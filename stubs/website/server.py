@@ -96,9 +96,11 @@ class Handler(BaseHTTPRequestHandler):
         if body is None:
             self.send_error(404)
             return
+        # No Content-Length: the body ends when the connection closes. FormSites never closes the
+        # streams it reads, and Mono keeps a connection whose length was given busy until then, so
+        # after two reads its requests would wait for a free connection forever.
         self.send_response(200)
         self.send_header("Content-Type", kind)
-        self.send_header("Content-Length", str(len(body)))
         self.end_headers()
         self.wfile.write(body)
 
