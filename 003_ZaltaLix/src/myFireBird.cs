@@ -969,6 +969,7 @@ namespace ZaltaLix
             cs.ClientLibrary = Pub.Config_fbclient;
             cs.UserID = Pub.Config_fbuser;
             cs.Charset = "WIN1252";
+            cs.Pooling = false;
 
             // When creation at the chosen path fails, Zaltalix.fdb in the startup folder is used
             // instead. If that fallback file already exists, it is returned as it is and no tables
@@ -1167,6 +1168,7 @@ namespace ZaltaLix
             cs.ClientLibrary = Pub.Config_fbclient;
             cs.UserID = Pub.Config_fbuser;
             cs.Charset = "WIN1252";
+            cs.Pooling = false;
 
             try
             {
@@ -1336,6 +1338,7 @@ namespace ZaltaLix
             cs.ClientLibrary = Pub.Config_fbclient;
             cs.UserID = Pub.Config_fbuser;
             cs.Charset = "WIN1252";
+            cs.Pooling = false;
 
             FbConnection.CreateDatabase(cs.ToString());
 
