@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
 using Xunit;
@@ -20,19 +19,7 @@ namespace ZaltaLix.Tests
         /// </summary>
         static void Export(string file)
         {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                Form open = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
-                if (open == null) return;
-                timer.Stop();
-                object dialog = open.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(open);
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = file;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
-            };
-            timer.Start();
-            FossilTests.Answer("OK", () => Pub.formCSV.buttonExport.PerformClick());
-            timer.Dispose();
+            TestFolder.ChooseFile(file, () => FossilTests.Answer("OK", () => Pub.formCSV.buttonExport.PerformClick()));
         }
 
         [Fact]

@@ -13,8 +13,8 @@ namespace ZaltaLix.Tests
     public class OutputTests
     {
         /// <summary>
-        /// Adds a fossil with its name, and a picture to it with the Add picture button: while the
-        /// file dialog is open, its file name is set and the dialog closed.
+        /// Adds a fossil with its name, and a picture to it with the Add picture button, its
+        /// file name typed in the file dialog.
         /// </summary>
         static void AddFossil(FormMain form, string number, string genus, string species)
         {
@@ -23,24 +23,7 @@ namespace ZaltaLix.Tests
             form.textSpecies.Text = species;
             string file = Path.Combine(Path.GetTempPath(), "zaltalix-" + Guid.NewGuid().ToString("N") + ".jpg");
             new Bitmap(400, 300).Save(file, ImageFormat.Jpeg);
-            OpenFileDialog dialog = (OpenFileDialog)typeof(FormMain).GetField("openFileDialog1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
-            {
-                foreach (Form open in Application.OpenForms)
-                {
-                    if (open.Modal)
-                    {
-                        timer.Stop();
-                        dialog.FileName = file;
-                        open.Close();
-                        return;
-                    }
-                }
-            };
-            timer.Start();
-            form.buttonAddImage.PerformClick();
-            timer.Dispose();
+            TestFolder.ChooseFile(file, () => form.buttonAddImage.PerformClick());
         }
 
         [Fact]
@@ -54,7 +37,7 @@ namespace ZaltaLix.Tests
 
             form.toolStripFindText.Text = "commun";
             form.toolStripButtonFind.PerformClick();
-            Assert.Equal(1, Pub.formQuery.checkedListBox1.Items.Count);
+            Assert.Single(Pub.formQuery.checkedListBox1.Items);
 
             Pub.formQuery.checkedListBox1.SelectedIndex = 0;
             Assert.Equal("F1", form.toolStripLabelNumber.Text);

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -11,29 +10,12 @@ namespace ZaltaLix.Tests
     public class PictureTests
     {
         /// <summary>
-        /// Adds a file to the current fossil with the Add picture button, as a user does: while the
-        /// file dialog is open, its file name is set and the dialog closed.
+        /// Adds a file to the current fossil with the Add picture button, its file name typed in
+        /// the file dialog.
         /// </summary>
         static void AddPicture(FormMain form, string file)
         {
-            OpenFileDialog dialog = (OpenFileDialog)typeof(FormMain).GetField("openFileDialog1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
-            {
-                foreach (Form open in Application.OpenForms)
-                {
-                    if (open.Modal)
-                    {
-                        timer.Stop();
-                        dialog.FileName = file;
-                        open.Close();
-                        return;
-                    }
-                }
-            };
-            timer.Start();
-            form.buttonAddImage.PerformClick();
-            timer.Dispose();
+            TestFolder.ChooseFile(file, () => form.buttonAddImage.PerformClick());
         }
 
         static string Picture(int width, int height)

@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
@@ -112,19 +111,7 @@ namespace ZaltaLix.Tests
 
             form.importoldCollectinSitesToolStripMenuItem.PerformClick();
             FormImportAccessSites import = Pub.formImportAccessSites;
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                Form open = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
-                if (open == null) return;
-                timer.Stop();
-                object dialog = open.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(open);
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = Path.Combine(old, "Sites.FDB");
-                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
-            };
-            timer.Start();
-            import.buttonBrowse.PerformClick();
-            timer.Dispose();
+            TestFolder.ChooseFile(Path.Combine(old, "Sites.FDB"), () => import.buttonBrowse.PerformClick());
             FossilTests.Answer("OK", () => import.buttonImport.PerformClick());
 
             Assert.Equal("Oldtown", Field("town", "Old Quarry"));

@@ -1,5 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using ZaltaLix;
 
 namespace ZaltaLix.Tests
@@ -32,8 +35,29 @@ namespace ZaltaLix.Tests
             Create();
             FormMain form = new FormMain();
             form.Show();
-            System.Windows.Forms.Application.DoEvents();
+            Application.DoEvents();
             return form;
+        }
+
+        /// <summary>
+        /// Runs the action and, while the file dialog it opens is shown, types the file name in and
+        /// presses Open or Save, as a user does.
+        /// </summary>
+        public static void ChooseFile(string file, Action action)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form open = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
+                if (open == null) return;
+                timer.Stop();
+                object dialog = open.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(open);
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = file;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+            };
+            timer.Start();
+            action();
+            timer.Dispose();
         }
 
         static void Copy(string from, string to)
