@@ -88,9 +88,7 @@ namespace ZaltaLix
             FbConnectionStringBuilder cs = new FbConnectionStringBuilder();
             cs.Database = filename;
             cs.ServerType = FbServerType.Embedded;
-            cs.ClientLibrary = Pub.Config_fbclient;
-            cs.UserID = Pub.Config_fbuser;
-            cs.Charset = "WIN1252";
+            myFireBird.SetClient(cs);
             cs.Pooling = false;
 
             // Connect to the database  

@@ -23,6 +23,17 @@ namespace ZaltaLix
   
         #endregion
 
+        /// <summary>
+        /// Sets what every embedded connection takes: the client library and user from the
+        /// settings, and the files' character set.
+        /// </summary>
+        public static void SetClient(FbConnectionStringBuilder cs)
+        {
+            cs.ClientLibrary = Pub.Config_fbclient;
+            cs.UserID = Pub.Config_fbuser;
+            cs.Charset = "WIN1252";
+        }
+
         #region List<string> GetAllID
 
         /// <summary>
@@ -264,9 +275,7 @@ namespace ZaltaLix
 
             cs.Database = DbName;
             cs.ServerType = FbServerType.Embedded;
-            cs.ClientLibrary = Pub.Config_fbclient;
-            cs.UserID = Pub.Config_fbuser;
-            cs.Charset = "WIN1252";
+            SetClient(cs);
             // With pooling off, Close really releases the embedded database file. Switching files
             // and CloseAll rely on this.
             cs.Pooling = false;
@@ -425,9 +434,7 @@ namespace ZaltaLix
 
             cs.Database = DbName;
             cs.ServerType = FbServerType.Embedded;
-            cs.ClientLibrary = Pub.Config_fbclient;
-            cs.UserID = Pub.Config_fbuser;
-            cs.Charset = "WIN1252";
+            SetClient(cs);
             cs.Pooling = false;
 
             ConnectionString = cs.ToString();
@@ -453,9 +460,7 @@ namespace ZaltaLix
 
             cs.Database = DbName;
             cs.ServerType = FbServerType.Embedded;
-            cs.ClientLibrary = Pub.Config_fbclient;
-            cs.UserID = Pub.Config_fbuser;
-            cs.Charset = "WIN1252";
+            SetClient(cs);
             cs.Pooling = false;
 
             ConnectionString = cs.ToString();
@@ -966,9 +971,7 @@ namespace ZaltaLix
 
             cs.Database = DbName;
             cs.ServerType = FbServerType.Embedded;
-            cs.ClientLibrary = Pub.Config_fbclient;
-            cs.UserID = Pub.Config_fbuser;
-            cs.Charset = "WIN1252";
+            SetClient(cs);
             cs.Pooling = false;
 
             // When creation at the chosen path fails, Zaltalix.fdb in the startup folder is used
@@ -1165,9 +1168,7 @@ namespace ZaltaLix
 
             cs.Database = DbName;
             cs.ServerType = FbServerType.Embedded;
-            cs.ClientLibrary = Pub.Config_fbclient;
-            cs.UserID = Pub.Config_fbuser;
-            cs.Charset = "WIN1252";
+            SetClient(cs);
             cs.Pooling = false;
 
             try
@@ -1335,9 +1336,7 @@ namespace ZaltaLix
 
             cs.Database = DbName;
             cs.ServerType = FbServerType.Embedded;
-            cs.ClientLibrary = Pub.Config_fbclient;
-            cs.UserID = Pub.Config_fbuser;
-            cs.Charset = "WIN1252";
+            SetClient(cs);
             cs.Pooling = false;
 
             FbConnection.CreateDatabase(cs.ToString());
@@ -1402,9 +1401,7 @@ namespace ZaltaLix
 
             cs.Database = DbName;
             cs.ServerType = FbServerType.Embedded;
-            cs.ClientLibrary = Pub.Config_fbclient;
-            cs.UserID = Pub.Config_fbuser;
-            cs.Charset = "WIN1252";
+            SetClient(cs);
             cs.Pooling = false;
 
             FbConnection.CreateDatabase(cs.ToString());
