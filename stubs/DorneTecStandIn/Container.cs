@@ -6,6 +6,7 @@ namespace DorneTecStandIn
 {
     using System;
     using System.Reflection;
+    using System.Runtime.Remoting.Messaging;
     using System.Runtime.Remoting.Proxies;
     using System.Windows.Forms;
 
@@ -20,7 +21,7 @@ namespace DorneTecStandIn
         public static void Activate(AxHost control)
         {
             Guid clsid = new Guid(((AxHost.ClsidAttribute)Attribute.GetCustomAttribute(control.GetType(), typeof(AxHost.ClsidAttribute))).Value);
-            RealProxy standIn;
+            StandIn standIn;
             if (clsid == typeof(DorneTec.ImagingClass).GUID)
             {
                 standIn = new Imaging();
@@ -38,5 +39,31 @@ namespace DorneTecStandIn
             typeof(AxHost).GetMethod("AttachInterfaces", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, null);
             instance.SetValue(control, null);
         }
+    }
+
+    /// <summary>
+    /// A stand-in control: each call made through its transparent proxy goes to Call, and what
+    /// Call returns or throws goes back to the caller.
+    /// </summary>
+    public abstract class StandIn : RealProxy
+    {
+        protected StandIn(Type type) : base(type)
+        {
+        }
+
+        public override IMessage Invoke(IMessage message)
+        {
+            IMethodCallMessage call = (IMethodCallMessage)message;
+            try
+            {
+                return new ReturnMessage(Call(call.MethodName, call.Args), null, 0, call.LogicalCallContext, call);
+            }
+            catch (Exception e)
+            {
+                return new ReturnMessage(e, call);
+            }
+        }
+
+        protected abstract object Call(string name, object[] args);
     }
 }

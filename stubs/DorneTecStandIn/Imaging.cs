@@ -11,12 +11,10 @@ namespace DorneTecStandIn
     using System.Drawing.Imaging;
     using System.IO;
     using System.Reflection;
-    using System.Runtime.Remoting.Messaging;
-    using System.Runtime.Remoting.Proxies;
     using System.Text;
     using DorneTec;
 
-    public class Imaging : RealProxy
+    public class Imaging : StandIn
     {
         private class Picture
         {
@@ -44,20 +42,7 @@ namespace DorneTecStandIn
         {
         }
 
-        public override IMessage Invoke(IMessage message)
-        {
-            IMethodCallMessage call = (IMethodCallMessage)message;
-            try
-            {
-                return new ReturnMessage(Call(call.MethodName, call.Args), null, 0, call.LogicalCallContext, call);
-            }
-            catch (Exception e)
-            {
-                return new ReturnMessage(e, call);
-            }
-        }
-
-        private object Call(string name, object[] args)
+        protected override object Call(string name, object[] args)
         {
             switch (name)
             {

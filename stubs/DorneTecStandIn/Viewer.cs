@@ -7,12 +7,10 @@ namespace DorneTecStandIn
 {
     using System;
     using System.Drawing;
-    using System.Runtime.Remoting.Messaging;
-    using System.Runtime.Remoting.Proxies;
     using System.Windows.Forms;
     using DorneTec;
 
-    public class Viewer : RealProxy
+    public class Viewer : StandIn
     {
         private Control control;
         private int width;
@@ -26,20 +24,7 @@ namespace DorneTecStandIn
             this.control = control;
         }
 
-        public override IMessage Invoke(IMessage message)
-        {
-            IMethodCallMessage call = (IMethodCallMessage)message;
-            try
-            {
-                return new ReturnMessage(Call(call.MethodName, call.Args), null, 0, call.LogicalCallContext, call);
-            }
-            catch (Exception e)
-            {
-                return new ReturnMessage(e, call);
-            }
-        }
-
-        private object Call(string name, object[] args)
+        protected override object Call(string name, object[] args)
         {
             switch (name)
             {
