@@ -16,31 +16,14 @@ namespace ZaltaLix
         }
 
         /// <summary>
-        /// The three sort items set the order PopulateTree reads (2 = name, 3 = chronological,
-        /// else number) and fill the tree again.
+        /// The three sort items set the order PopulateTree reads (1 = number, 2 = name,
+        /// 3 = chronological), by their place in the menu, and fill the tree again.
         /// </summary>
-        private void sortByNumberToolStripMenuItem_Click(object sender, EventArgs e)
+        private void sortToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ToolStripMenuItem[] items = { sortByNumberToolStripMenuItem, sortByNameToolStripMenuItem, sortChronologicallyToolStripMenuItem };
             FireB.UpdateFossil(toolStripLabelID.Text);
-            Pub.SortOrder = 1;
-            treeView1.BeginUpdate();
-            PopulateTree(treeView1.Nodes);
-            treeView1.EndUpdate();
-        }
-
-        private void sortByNameToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            FireB.UpdateFossil(toolStripLabelID.Text);
-            Pub.SortOrder = 2;
-            treeView1.BeginUpdate();
-            PopulateTree(treeView1.Nodes);
-            treeView1.EndUpdate();
-        }
-
-        private void sortChronologicallyToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            FireB.UpdateFossil(toolStripLabelID.Text);
-            Pub.SortOrder = 3;
+            Pub.SortOrder = Array.IndexOf(items, sender) + 1;
             treeView1.BeginUpdate();
             PopulateTree(treeView1.Nodes);
             treeView1.EndUpdate();
