@@ -1,6 +1,4 @@
 using System;
-using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -21,9 +19,7 @@ namespace ZaltaLix.Tests
             StartTests.AddFossil(form, number);
             form.textGenus.Text = genus;
             form.textSpecies.Text = species;
-            string file = Path.Combine(Path.GetTempPath(), "zaltalix-" + Guid.NewGuid().ToString("N") + ".jpg");
-            new Bitmap(400, 300).Save(file, ImageFormat.Jpeg);
-            TestFolder.ChooseFile(file, () => form.buttonAddImage.PerformClick());
+            PictureTests.AddPicture(form, PictureTests.Picture(400, 300));
         }
 
         [Fact]

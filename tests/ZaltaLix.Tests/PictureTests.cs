@@ -13,21 +13,16 @@ namespace ZaltaLix.Tests
         /// Adds a file to the current fossil with the Add picture button, its file name typed in
         /// the file dialog.
         /// </summary>
-        static void AddPicture(FormMain form, string file)
+        internal static void AddPicture(FormMain form, string file)
         {
             TestFolder.ChooseFile(file, () => form.buttonAddImage.PerformClick());
         }
 
-        static string Picture(int width, int height)
+        internal static string Picture(int width, int height)
         {
             string file = Path.Combine(Path.GetTempPath(), "zaltalix-" + Guid.NewGuid().ToString("N") + ".jpg");
             new Bitmap(width, height).Save(file, ImageFormat.Jpeg);
             return file;
-        }
-
-        static Control Find(FormMain form, string name)
-        {
-            return form.Controls.Find(name, true)[0];
         }
 
         [Fact]
@@ -38,7 +33,7 @@ namespace ZaltaLix.Tests
             AddPicture(form, Picture(2000, 1000));
             AddPicture(form, Picture(400, 300));
 
-            Assert.True(form.groupBoxPicture1.Visible && Find(form, "groupBoxPicture2").Visible);
+            Assert.True(form.groupBoxPicture1.Visible && TestFolder.Find<Control>(form, "groupBoxPicture2").Visible);
             // The wide picture is stored 1536 wide, the narrow one as it is.
             Assert.Equal(1536, form.pictureBox1.Image.Width);
             Assert.StartsWith("Width : 1536" + Environment.NewLine + "Heigth : 768", Pub.Image1_info);
@@ -46,13 +41,13 @@ namespace ZaltaLix.Tests
             object wide = form.pictureBox1.Tag;
             object narrow = form.pictureBox2.Tag;
 
-            ((Button)Find(form, "buttonLeft2")).PerformClick();
+            TestFolder.Find<Button>(form, "buttonLeft2").PerformClick();
             Assert.Equal(narrow, form.pictureBox1.Tag);
             Assert.Equal(wide, form.pictureBox2.Tag);
-            ((Button)Find(form, "buttonRight1")).PerformClick();
+            TestFolder.Find<Button>(form, "buttonRight1").PerformClick();
             Assert.Equal(wide, form.pictureBox1.Tag);
 
-            ((Button)Find(form, "buttonPicture2")).PerformClick();
+            TestFolder.Find<Button>(form, "buttonPicture2").PerformClick();
             Assert.Equal(Pub.Image2_info, Pub.formImage.TextInfo.Text);
             // 400 x 300 fits the 560 x 480 viewer at 140%.
             Assert.Equal("Zoom = 140%", Pub.formImage.label1.Text);

@@ -13,11 +13,6 @@ namespace ZaltaLix.Tests
 {
     public class SitesTests
     {
-        static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         /// <summary>
         /// "Add new site" in the sites window: the name and country are typed in and Add pressed.
         /// </summary>
@@ -55,10 +50,10 @@ namespace ZaltaLix.Tests
             Assert.Contains("Boom Clay Pit, Belgium", form.comboSites.Items.Cast<string>());
             Assert.True(Directory.Exists(Path.Combine(sites, "Boom Clay Pit", "Maps")));
 
-            Find<TextBox>(Pub.formSites, "textTown").Text = "Boom";
+            TestFolder.Find<TextBox>(Pub.formSites, "textTown").Text = "Boom";
             AddSite("Other Pit", "France");
             Pub.formSites.treeView1.SelectedNode = SiteNode("Boom Clay Pit");
-            Assert.Equal("Boom", Find<TextBox>(Pub.formSites, "textTown").Text);
+            Assert.Equal("Boom", TestFolder.Find<TextBox>(Pub.formSites, "textTown").Text);
             Assert.Equal("Boom", Field("town", "Boom Clay Pit"));
 
             FossilTests.Answer("Yes", () => Pub.formSites.toolStripButtonDelete.PerformClick());
@@ -147,14 +142,14 @@ namespace ZaltaLix.Tests
                 string sites = Path.Combine(Path.GetDirectoryName(Pub.ConfigFile), "Sites");
                 form.toolStripButtonSites.PerformClick();
                 AddSite("Test Quarry", "France");
-                Find<TextBox>(Pub.formSites, "textGPS").Text = "48.85, 2.35";
+                TestFolder.Find<TextBox>(Pub.formSites, "textGPS").Text = "48.85, 2.35";
                 Pub.formSites.treeView1.SelectedNode = Pub.formSites.treeView1.Nodes[0];
                 Pub.formSites.treeView1.SelectedNode = SiteNode("Test Quarry");
                 ((TabControl)Pub.formSites.tabPage4.Parent).SelectedTab = Pub.formSites.tabPage4;
 
                 Pub.formSites.buttonGetList.PerformClick();
                 Assert.Equal("1", Field("send", "Test Quarry"));
-                ListBox list = Find<ListBox>(Pub.formSites, "listBox1");
+                ListBox list = TestFolder.Find<ListBox>(Pub.formSites, "listBox1");
                 Assert.Contains(list.Items.Cast<string>(), s => s.Contains("Test Quarry, , France"));
 
                 list.SelectedIndex = list.Items.Cast<string>().ToList().FindIndex(s => s.Contains("Boom Clay Pit"));

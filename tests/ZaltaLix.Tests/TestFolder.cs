@@ -20,7 +20,7 @@ namespace ZaltaLix.Tests
             Directory.CreateDirectory(folder);
             foreach (string name in new[] { "Language", "Print", "SlideShow", "Geology" })
                 if (Directory.Exists(Path.Combine(shipped, name)))
-                    Copy(Path.Combine(shipped, name), Path.Combine(folder, name));
+                    Utilities.copyDirectory(Path.Combine(shipped, name), Path.Combine(folder, name));
             File.Copy(Path.Combine(shipped, "favorites.xml"), Path.Combine(folder, "favorites.xml"));
             File.WriteAllText(Path.Combine(folder, "Zaltalix.cfg"), File.ReadAllText(Path.Combine(shipped, "Zaltalix.cfg")).Replace("{execpath}", folder));
             Pub.ConfigFile = Path.Combine(folder, "Zaltalix.cfg");
@@ -37,6 +37,14 @@ namespace ZaltaLix.Tests
             form.Show();
             Application.DoEvents();
             return form;
+        }
+
+        /// <summary>
+        /// The form's control of that name, wherever it stands among the form's controls.
+        /// </summary>
+        public static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
         }
 
         /// <summary>
@@ -58,15 +66,6 @@ namespace ZaltaLix.Tests
             timer.Start();
             action();
             timer.Dispose();
-        }
-
-        static void Copy(string from, string to)
-        {
-            Directory.CreateDirectory(to);
-            foreach (string file in Directory.GetFiles(from))
-                File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
-            foreach (string dir in Directory.GetDirectories(from))
-                Copy(dir, Path.Combine(to, Path.GetFileName(dir)));
         }
     }
 }
