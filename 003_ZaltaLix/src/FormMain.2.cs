@@ -103,11 +103,11 @@ namespace ZaltaLix
                 textCollectingSite.Tag = FossilData1["Vindplaats_Naam"].ToString();
               
                 comboSites.Text = "";
-                // The first combo entry that starts with the stored site name is chosen. With an
-                // empty name every entry matches, so the first item is picked.
+                // The first combo entry that starts with the stored site name is chosen; a fossil
+                // with no site keeps none.
                 foreach (string site in comboSites.Items)  
                 {
-                    if (site.StartsWith(FossilData1["Vindplaats_Naam"].ToString()))  
+                    if (FossilData1["Vindplaats_Naam"].ToString() != "" && site.StartsWith(FossilData1["Vindplaats_Naam"].ToString()))  
                     {
                         comboSites.Text = site;
                         break;

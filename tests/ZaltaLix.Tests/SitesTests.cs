@@ -65,6 +65,25 @@ namespace ZaltaLix.Tests
         }
 
         [Fact]
+        public void AFossilWithNoSiteKeepsNoneWhenAnotherFieldIsEdited()
+        {
+            FormMain form = TestFolder.StartMain();
+            form.toolStripButtonSites.PerformClick();
+            AddSite("Mont Aime Quarry", "France");
+            Pub.formSites.Close();
+            StartTests.AddFossil(form, "N1");
+            form.textDescription.Text = "a trilobite";
+            StartTests.AddFossil(form, "N2");
+
+            form.treeView1.SelectedNode = form.treeView1.Nodes[0].Nodes[0];
+            Assert.Equal("a trilobite", form.textDescription.Text);
+            Assert.Equal("", form.comboSites.Text);
+            FbCommand cmd = new FbCommand("select vindplaats_naam from fossiel where nummer = 'N1';", Pub.connect);
+            Assert.Equal("", cmd.ExecuteScalar().ToString());
+            form.Close();
+        }
+
+        [Fact]
         public void ASiteNameThatExistsIsNotAddedAgain()
         {
             FormMain form = TestFolder.StartMain();
