@@ -144,12 +144,12 @@ namespace ZaltaLix
                 }
 
                 sExecute = "insert into fossiel (";
-                sExecute = sExecute + "id,nummer,date_enter,name_enterer)";
+                sExecute = sExecute + "id,nummer,d_nummer,date_enter,name_enterer)";
                 sExecute = sExecute + "values (";
-                // The id is concatenated into the statement as an integer. The number and the
-                // enterer's name are passed as parameters.
+                // The id is concatenated into the statement as an integer. The number, its lower-cased
+                // search copy and the enterer's name are passed as parameters.
                 sExecute = sExecute + Pub.nbr_of_fossil;
-                sExecute = sExecute + ",@nummer";
+                sExecute = sExecute + ",@nummer,@d_nummer";
                 // The timestamp is built without zero padding and its seconds are always 00; for
                 // example, hour 9 and minute 5 become 9:5:00.
                 sExecute = sExecute + ",'" + DateTime.Now.Year.ToString() + "/" + DateTime.Now.Month.ToString() + "/" + DateTime.Now.Day.ToString() + " " + DateTime.Now.Hour.ToString() + ":" + DateTime.Now.Minute.ToString() + ":00'";
@@ -157,6 +157,7 @@ namespace ZaltaLix
 
                 FbCommand fc = new FbCommand (sExecute, Pub.connect);
                 fc.Parameters.AddWithValue("@nummer", textBoxNumber.Text.ToString().Trim());
+                fc.Parameters.AddWithValue("@d_nummer", textBoxNumber.Text.ToString().Trim().ToLower());
                 fc.Parameters.AddWithValue("@name_enterer", textEnterer.Text.ToString());
                 fc.ExecuteScalar();
                 fc.Dispose();

@@ -349,16 +349,15 @@ namespace ZaltaLix
 
 
         /// <summary>
-        /// Walks the subtree depth first. It compares each node's text with the part of the result
-        /// before the first ':', ignoring case and surrounding spaces.
+        /// Walks the subtree depth first. It compares the part of each node's text before its ':' with
+        /// the part of the result before the first ':', ignoring case and surrounding spaces.
         /// </summary>
         private void findRecursive(TreeNode treenode, string txt)
         {
             foreach (TreeNode tn in treenode.Nodes)
             {
-                // A prefix test, so a shorter key also matches longer node texts that start with
-                // it. With no ':' in the item, the whole item text is the key.
-                if (tn.Text.Trim().ToLower().StartsWith(txt.Split(':')[0].Trim().ToLower()))
+                // The numbers must be equal. With no ':' in the item, the whole item text is the key.
+                if (tn.Text.Split(':')[0].Trim().ToLower() == txt.Split(':')[0].Trim().ToLower())
                 {
                     Pub.formMain.treeView1.SelectedNode = tn;
                     tn.EnsureVisible();

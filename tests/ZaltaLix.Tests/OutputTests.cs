@@ -43,6 +43,26 @@ namespace ZaltaLix.Tests
         }
 
         [Fact]
+        public void AFossilJustAddedIsFoundByItsNumberAndChoosingItSelectsThatNumberNotALongerOne()
+        {
+            FormMain form = TestFolder.StartMain();
+            StartTests.AddFossil(form, "TRI-0011");
+            form.textGenus.Text = "Agnostus";
+            StartTests.AddFossil(form, "TRI-001");
+            form.sortChronologicallyToolStripMenuItem.PerformClick();
+
+            form.toolStripFindText.Text = "tri-001";
+            form.toolStripButtonFind.PerformClick();
+            Assert.Equal(2, Pub.formQuery.checkedListBox1.Items.Count);
+
+            Pub.formQuery.checkedListBox1.SelectedIndex = Pub.formQuery.checkedListBox1.FindString("TRI-001 :");
+            Assert.Equal("TRI-001", form.toolStripLabelNumber.Text);
+            Pub.formQuery.buttonClose.PerformClick();
+            form.sortByNumberToolStripMenuItem.PerformClick();
+            form.Close();
+        }
+
+        [Fact]
         public void APreviewOfTwoFossilsWritesTheirSheetsAndListing()
         {
             FormMain form = TestFolder.StartMain();
