@@ -238,9 +238,8 @@ namespace ZaltaLix
                                 dr2["id"] = Pub.nbr_of_image;
                                 dr2["id_fossil"] = Pub.nbr_of_fossil;
 
-                                // A NULL image column makes this cast throw, because the value is
-                                // DBNull and not a byte array.
-                                dr2["image"] = (byte[])dr1["image"];
+                                // A NULL image column is copied as DBNull.
+                                dr2["image"] = dr1["image"];
                                 dr2["info"] = dr1["info"].ToString();
 
                                 dataSet.Tables["images"].Rows.Add(dr2);
