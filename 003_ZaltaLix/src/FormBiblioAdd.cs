@@ -632,6 +632,7 @@ namespace ZaltaLix
                 int i = Pub.formBiblio.dataGridView1.Rows.Count;
                 Pub.formBiblio.dataGridView1.FirstDisplayedScrollingRowIndex = i - 1;
                 Pub.formBiblio.dataGridView1.Refresh();
+                Pub.formBiblio.dataGridView1.CurrentCell = Pub.formBiblio.dataGridView1.Rows[i - 1].Cells[2];
                 Pub.formBiblio.dataGridView1.Rows[i - 1].Selected = true;
             }
             else
