@@ -203,8 +203,8 @@ namespace ZaltaLix
 
                 string mvarContent = "";
 
-				// Every exception from here on is swallowed by the empty catch. A failed export
-				// shows no message, and a writer that was already open is left unclosed.
+				// Every exception from here on ends the export in the catch below, which closes
+				// the writer and shows the error message.
 				try
 				{
                     // Each case opens its own output: the two text formats open a StreamWriter
@@ -404,7 +404,7 @@ namespace ZaltaLix
 									// A row whose image value is null is skipped without raising
 									// the counter, so numbering stays gapless: the first saved
 									// image is "_1".
-									if (reader2["image"] != null)
+									if (reader2["image"] != null && reader2["image"] != DBNull.Value)
 									{
 										icounter++;
 										imgarr = (Byte[])reader2["image"];
@@ -482,7 +482,7 @@ namespace ZaltaLix
 									int icounter = 0;
 									while (reader3.Read())
 									{
-										if (reader3["image"] != null)
+										if (reader3["image"] != null && reader3["image"] != DBNull.Value)
 										{
 											icounter++;
 											imgarr = (Byte[])reader3["image"];
@@ -555,7 +555,7 @@ namespace ZaltaLix
 									int icounter = 0;
 									while (reader2.Read())
 									{
-										if (reader2["image"] != null)
+										if (reader2["image"] != null && reader2["image"] != DBNull.Value)
 										{
 											icounter++;
 											imgarr = (Byte[])reader2["image"];
@@ -622,9 +622,10 @@ namespace ZaltaLix
 					}
                     MessageBox.Show(mvarContent, "Create export file", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				}
-				catch
+				catch (Exception ex)
 				{
-
+					sw.Close();
+					MessageBox.Show(ex.Message, "Create export file", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}
 			// The status text is cleared whether the export succeeded, failed or the dialog was
@@ -644,11 +645,11 @@ namespace ZaltaLix
 		{
 			// The columns follow the header written in buttonExport_Click one for one, and every
 			// value, the last included, is followed by ';'. Only the free-text fields have their
-			// line breaks replaced by spaces. Embedded semicolons are not escaped, so they shift
-			// the later columns.
+			// line breaks replaced by spaces. Semicolons in the name, description and notes are
+			// replaced by commas so that the later columns keep their place.
 			string mvarContent = reader["id"].ToString() + ";";
 			mvarContent = mvarContent + reader["nummer"].ToString() + ";";
-			mvarContent = mvarContent + reader["naam"].ToString() + ";";
+			mvarContent = mvarContent + reader["naam"].ToString().Replace(";", ",") + ";";
 			mvarContent = mvarContent + reader["kingdom"].ToString() + ";";
 			mvarContent = mvarContent + reader["phylum"].ToString() + ";";
 			mvarContent = mvarContent + reader["subphylum"].ToString() + ";";
@@ -662,10 +663,10 @@ namespace ZaltaLix
 			// Environment.NewLine is "\r\n" on Windows; a bare "\n" inside a value is left in
 			// place and still splits the row.
 			mvarContent = mvarContent + reader["periode"].ToString().Replace(Environment.NewLine, " ") + ";";
-			mvarContent = mvarContent + reader["description"].ToString().Replace(Environment.NewLine, " ") + ";";
+			mvarContent = mvarContent + reader["description"].ToString().Replace(Environment.NewLine, " ").Replace(";", ",") + ";";
 			mvarContent = mvarContent + reader["vindplaats_naam"].ToString() + ";";
 			mvarContent = mvarContent + reader["vindplaats"].ToString().Replace(Environment.NewLine, " ") + ";";
-			mvarContent = mvarContent + reader["notas"].ToString().Replace(Environment.NewLine, " ") + ";";
+			mvarContent = mvarContent + reader["notas"].ToString().Replace(Environment.NewLine, " ").Replace(";", ",") + ";";
 			mvarContent = mvarContent + reader["room"].ToString() + ";";
 			mvarContent = mvarContent + reader["cabinet"].ToString() + ";";
 			mvarContent = mvarContent + reader["drawer"].ToString() + ";";
@@ -751,7 +752,7 @@ namespace ZaltaLix
 			mSQLcommand = mSQLcommand + ",'" + reader["for_trade"].ToString().Replace(@"'", "") + "'";
 			mSQLcommand = mSQLcommand + ",'" + reader["nbr_of_specimen"].ToString().Replace(@"'", "") + "'";
 			// The cast throws when date_enter is NULL. Control then goes to the outer catch of
-			// buttonExport_Click, which ends the whole export silently.
+			// buttonExport_Click, which ends the whole export and shows the error.
 			mydatetime = (DateTime)reader["date_enter"];
 			// The date is written as year/month/day with no zero padding, for example 2015/3/7
 			// 9:5:2.
@@ -905,35 +906,35 @@ namespace ZaltaLix
 			sw.WriteLine(mvarContent);
 			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["notas"].ToString().Replace("&", "&amp;").Replace(Environment.NewLine, "&#10;").Replace("<", "&lt;").Replace(">", "&gt;") + "</Data></Cell>";
 			sw.WriteLine(mvarContent);
-			// The storage, date, flag and price fields are written unescaped; a "<" or "&" in them
-			// makes the XML invalid.
-			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["room"].ToString() + "</Data></Cell>";
+			// The storage, date, flag and price fields have "&", "<" and ">" escaped so the XML
+			// stays valid.
+			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["room"].ToString().Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + "</Data></Cell>";
 			sw.WriteLine(mvarContent);
-			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["cabinet"].ToString() + "</Data></Cell>";
+			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["cabinet"].ToString().Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + "</Data></Cell>";
 			sw.WriteLine(mvarContent);
-			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["drawer"].ToString() + "</Data></Cell>";
+			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["drawer"].ToString().Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + "</Data></Cell>";
 			sw.WriteLine(mvarContent);
-			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["datum"].ToString() + "</Data></Cell>";
+			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["datum"].ToString().Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + "</Data></Cell>";
 			sw.WriteLine(mvarContent);
-			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["found"].ToString() + "</Data></Cell>";
+			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["found"].ToString().Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + "</Data></Cell>";
 			sw.WriteLine(mvarContent);
-			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["bought"].ToString() + "</Data></Cell>";
+			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["bought"].ToString().Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + "</Data></Cell>";
 			sw.WriteLine(mvarContent);
-			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["gift"].ToString() + "</Data></Cell>";
+			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["gift"].ToString().Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + "</Data></Cell>";
 			sw.WriteLine(mvarContent);
-			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["traded"].ToString() + "</Data></Cell>";
+			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["traded"].ToString().Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + "</Data></Cell>";
 			sw.WriteLine(mvarContent);
-			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["price"].ToString() + "</Data></Cell>";
+			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["price"].ToString().Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + "</Data></Cell>";
 			sw.WriteLine(mvarContent);
-			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["for_sale"].ToString() + "</Data></Cell>";
+			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["for_sale"].ToString().Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + "</Data></Cell>";
 			sw.WriteLine(mvarContent);
-			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["for_trade"].ToString() + "</Data></Cell>";
+			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["for_trade"].ToString().Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + "</Data></Cell>";
 			sw.WriteLine(mvarContent);
-			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["nbr_of_specimen"].ToString() + "</Data></Cell>";
+			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["nbr_of_specimen"].ToString().Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + "</Data></Cell>";
 			sw.WriteLine(mvarContent);
-			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["date_enter"].ToString() + "</Data></Cell>";
+			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["date_enter"].ToString().Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + "</Data></Cell>";
 			sw.WriteLine(mvarContent);
-			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["date_modif"].ToString() + "</Data></Cell>";
+			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["date_modif"].ToString().Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + "</Data></Cell>";
 			sw.WriteLine(mvarContent);
 			mvarContent = "<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">" + reader["name_enterer"].ToString().Replace("&", "&amp;").Replace(Environment.NewLine, "&#10;").Replace("<", "&lt;").Replace(">", "&gt;") + "</Data></Cell>";
 			sw.WriteLine(mvarContent);
