@@ -410,7 +410,16 @@ namespace ZaltaLix
 
                     CmdArticles = new FbCommand(sSQL, Pub.sitesconnect);
 
-                    CmdArticles.ExecuteScalar();
+                    try
+                    {
+                        CmdArticles.ExecuteScalar();
+                    }
+                    catch
+                    {
+                        textBox1.AppendText(" - Error when importing site :\n" + sSQL + "\n");
+                        CmdArticles.Dispose();
+                        continue;
+                    }
                     textBox1.AppendText(" - " + Pub.lll["import_old_imported"].ToString() + Environment.NewLine);
 
                     // Create folders.
