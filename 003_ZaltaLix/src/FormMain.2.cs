@@ -452,7 +452,7 @@ namespace ZaltaLix
                 else
                     Pub.formImage.pictureBox6.Visible = groupBoxPicture6.Visible;
                 Pub.formImage.Text = toolStripLabelNumber.Text + " : " + toolStripLabelName.Text;	
-                Pub.formImage.axGdViewer1.DisplayFromFile(Application.StartupPath + "\\image_1.jpg");	
+                if (image_nbr > 0) Pub.formImage.axGdViewer1.DisplayFromFile(Application.StartupPath + "\\image_1.jpg");	
                 Pub.formImage.axGdViewer1.SetZoomFitControl();
                 // The viewer's Zoom is a factor, so 0.5 becomes 50 here. The value is truncated to
                 // an int for the label and the track bar.
