@@ -396,7 +396,7 @@ namespace ZaltaLix {
 				// Any status other than "..." keeps the caller's wait loop running until
 				// DocumentCompleted sets it.
 				toolStripStatusLabel1.Text = af_main;
-				webBrowser1.Navigate(new Uri(af_main));
+				webBrowser1.Navigate(new Uri(System.IO.Path.GetFullPath(af_main)));
 				// Mono's WebBrowser has no engine and never completes a page; the page written above
 				// is the result there.
 				if (Type.GetType("Mono.Runtime") != null) { toolStripStatusLabel1.Text = "..."; return; }
