@@ -257,23 +257,27 @@ namespace ZaltaLix
 
             if (str1.ToString().Trim().Length > 0)
             {
-                str = str + str1;
+                str = str + "(" + str1;
             }
 
             if (str2.ToString().Trim().Length > 0)
             {
-                // SQL gives "and" precedence over "or". With Or chosen and flags ticked, the
-                // result is "(c1) or (c2) and ((found = '1'))", so the flags bind to c2 only.
-                if (comboBoxAndOr.SelectedIndex == 1)
+                // SQL gives "and" precedence over "or". The text criteria are grouped in their own
+                // parentheses, so ticked flags apply to both c1 and c2.
+                if (str1.ToString().Trim().Length > 0 && comboBoxAndOr.SelectedIndex == 1)
                 {
                     str = str + " and ";
                 }
-                if (comboBoxAndOr.SelectedIndex == 2)
+                if (str1.ToString().Trim().Length > 0 && comboBoxAndOr.SelectedIndex == 2)
                 {
                     str = str + " or ";
                 }
 
                 str = str + str2;
+            }
+            if (str1.ToString().Trim().Length > 0)
+            {
+                str = str + ")";
             }
             // A length over 2 means at least one flag was added to "()".
             if (str3.ToString().Trim().Length > 2)
