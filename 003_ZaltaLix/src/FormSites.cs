@@ -428,7 +428,7 @@ namespace ZaltaLix
         {
             foreach (TreeNode node in treenode.Nodes)
             {
-                if (node.Text.Trim().ToLower().Contains(txt.Trim().ToLower()))
+                if (node.Text.Split(':')[0].Trim().ToLower() == txt.Trim().ToLower())
                 {
                     Pub.formMain.treeView1.SelectedNode = node;
                     node.EnsureVisible();
@@ -988,6 +988,8 @@ namespace ZaltaLix
             string str = strArray[0].Trim();
             str = str.Substring(1);
             str = str.Substring(0, str.Length - 1);
+            try
+            {
             WebClient client = new WebClient();
             string text = new StreamReader(client.OpenRead("http://www.fossilsites.example/listsites.php?siteid=" + str), Encoding.Default).ReadToEnd();
             string[] strArray3 = text.Replace("<!--sitedetails-->", "§").Split(new char[] {'§'});
@@ -1103,6 +1105,13 @@ namespace ZaltaLix
                     }
                     client.DownloadFile("http://www.fossilsites.example/sites/" + strArray7[k].ToString(), docFile);
                 }
+            }
+            }
+            catch
+            {
+                this.label1.Text = "There is a problem with the site. Try again later...";
+                Cursor.Current = Cursors.Default;
+                return;
             }
             this.label1.Text = "";
             Cursor.Current = Cursors.Default;
