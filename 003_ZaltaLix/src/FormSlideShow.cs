@@ -265,6 +265,9 @@ namespace ZaltaLix
 
             // odczyt kolejnego obrazu z bazy danych
 
+            if (IDList.Count == 0)
+                return;
+
             if (position >= IDList.Count)
                 position = 0;
 
