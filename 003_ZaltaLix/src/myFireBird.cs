@@ -1178,12 +1178,12 @@ namespace ZaltaLix
             catch
             {
                 // The fallback is the same startup-folder Zaltalix.fdb that CreateNewDatabase
-                // uses.
+                // uses. When that file already exists, the original error is passed on.
                 DbName = Application.StartupPath.ToString() + "\\Zaltalix.fdb";
                 FileInfo af2 = new FileInfo(DbName);
                 if (af2.Exists)
                 {
-                    return DbName;
+                    throw;
                 }
                 else
                 {
