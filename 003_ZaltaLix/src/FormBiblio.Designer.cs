@@ -25,7 +25,6 @@ namespace ZaltaLix
             this.dataGridView1.Size = new System.Drawing.Size(674, 393);
             this.dataGridView1.TabIndex = 0;
             this.dataGridView1.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellDoubleClick);
-            this.dataGridView1.SelectionChanged += new System.EventHandler(this.dataGridView1_SelectionChanged);
             // 
             // buttonAdd
             // 

@@ -105,15 +105,5 @@ namespace ZaltaLix
             dr.Close();
             cmd.Dispose();
         }
-
-        private void dataGridView1_SelectionChanged(object sender, EventArgs e)
-        {
-            // FormBiblioAdd selects the row it adds and then writes author and title into the
-            // current row, so the selected row is made current.
-            if ((dataGridView1.SelectedRows.Count > 0) && (dataGridView1.CurrentRow != dataGridView1.SelectedRows[0]))
-            {
-                dataGridView1.CurrentCell = dataGridView1.SelectedRows[0].Cells[0];
-            }
-        }
     }
 }
