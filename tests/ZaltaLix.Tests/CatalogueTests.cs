@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml;
 using FirebirdSql.Data.FirebirdClient;
 using Xunit;
 
@@ -44,6 +45,8 @@ namespace ZaltaLix.Tests
             cmd.Parameters.AddWithValue("@info", "");
             cmd.Parameters.AddWithValue("@image", picture);
             cmd.ExecuteNonQuery();
+            form.textDescription.Text = "pygidium; cephalon";
+            form.textRoom.Text = "Hall A&B";
 
             form.exportCSVFileToolStripMenuItem.PerformClick();
             Pub.formCSV.radioButton8.Checked = true;
@@ -57,7 +60,10 @@ namespace ZaltaLix.Tests
             string[] csv = File.ReadAllLines(Path.Combine(folder, "export.csv"));
             Assert.Equal(3, csv.Length);
             Assert.Equal(new[] { "E1", "E2" }, csv.Skip(1).Select(line => line.Split(';')[1]).OrderBy(n => n).ToArray());
+            // A semicolon in a text keeps each row to the header's columns.
+            Assert.All(csv, line => Assert.Equal(csv[0].Split(';').Length, line.Split(';').Length));
             string xlsx = File.ReadAllText(Path.Combine(folder, "export.xlsx"));
+            new XmlDocument().LoadXml(xlsx);
             Assert.Contains("<Data ss:Type=\"String\">E1</Data>", xlsx);
             Assert.Contains("<Data ss:Type=\"String\">E2</Data>", xlsx);
             Assert.Equal(picture, File.ReadAllBytes(Path.Combine(folder, "images", "E2_1.jpg")));

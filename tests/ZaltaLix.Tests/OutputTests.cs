@@ -30,6 +30,7 @@ namespace ZaltaLix.Tests
             form.textSpecies.Text = "commune";
             StartTests.AddFossil(form, "F2");
             form.textSpecies.Text = "rana";
+            form.checkBoxFound.Checked = true;
 
             form.toolStripFindText.Text = "commun";
             form.toolStripButtonFind.PerformClick();
@@ -38,6 +39,18 @@ namespace ZaltaLix.Tests
             Pub.formQuery.checkedListBox1.SelectedIndex = 0;
             Assert.Equal("F1", form.toolStripLabelNumber.Text);
             Assert.Equal("commune", form.textSpecies.Text);
+
+            // A ticked flag with the second criterion alone, then with Or, where it holds for both.
+            Pub.formQuery.textBoxSearch1.Text = "";
+            Pub.formQuery.checkBoxFound.Checked = true;
+            Pub.formQuery.comboBoxAndOr.SelectedIndex = 1;
+            Pub.formQuery.textBoxSearch2.Text = "ran";
+            Pub.formQuery.buttonSearch.PerformClick();
+            Assert.StartsWith("F2", Assert.Single(Pub.formQuery.checkedListBox1.Items).ToString());
+            Pub.formQuery.textBoxSearch1.Text = "commun";
+            Pub.formQuery.comboBoxAndOr.SelectedIndex = 2;
+            Pub.formQuery.buttonSearch.PerformClick();
+            Assert.StartsWith("F2", Assert.Single(Pub.formQuery.checkedListBox1.Items).ToString());
             Pub.formQuery.buttonClose.PerformClick();
             form.Close();
         }
@@ -98,6 +111,13 @@ namespace ZaltaLix.Tests
         public void TheSlideShowBuildsThePageOfOneFossilAndOnItsTimerTheNext()
         {
             FormMain form = TestFolder.StartMain();
+            // With no fossil to show, the first tick stops the timer.
+            form.slideshowToolStripMenuItem.PerformClick();
+            FormSlideShow empty = Application.OpenForms.OfType<FormSlideShow>().Single();
+            Timer timer = (Timer)typeof(FormSlideShow).GetField("timer1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(empty);
+            Wait(() => !timer.Enabled);
+            empty.Close();
+
             AddFossil(form, "L1", "Dactylioceras", "commune");
             AddFossil(form, "L2", "Phacops", "rana");
             form.toolStripButtonSlideShow.PerformClick();

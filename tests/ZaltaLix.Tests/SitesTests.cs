@@ -84,6 +84,27 @@ namespace ZaltaLix.Tests
         }
 
         [Fact]
+        public void ChoosingAFossilOfASiteShowsThatNumberNotALongerOne()
+        {
+            FormMain form = TestFolder.StartMain();
+            form.toolStripButtonSites.PerformClick();
+            AddSite("Mont Aime Quarry", "France");
+            Pub.formSites.Close();
+            StartTests.AddFossil(form, "TRI-0011");
+            StartTests.AddFossil(form, "TRI-001");
+            form.comboSites.SelectedItem = "Mont Aime Quarry, France";
+            form.toolStripButtonSites.PerformClick();
+            form.sortChronologicallyToolStripMenuItem.PerformClick();
+            Pub.formSites.treeView1.SelectedNode = SiteNode("Mont Aime Quarry");
+            TreeNode fossils = SiteNode("Mont Aime Quarry").Nodes.Cast<TreeNode>().Single(n => n.Text == "Fossils");
+            Pub.formSites.treeView1.SelectedNode = fossils.Nodes.Cast<TreeNode>().Single(n => n.Text.StartsWith("TRI-001 :"));
+            Assert.Equal("TRI-001", form.toolStripLabelNumber.Text);
+            Pub.formSites.Close();
+            form.sortByNumberToolStripMenuItem.PerformClick();
+            form.Close();
+        }
+
+        [Fact]
         public void ASiteNameThatExistsIsNotAddedAgain()
         {
             FormMain form = TestFolder.StartMain();
