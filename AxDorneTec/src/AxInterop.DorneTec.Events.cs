@@ -2,7 +2,7 @@ namespace AxDorneTec {
     
     
     /// <summary>
-    /// The event-argument classes that the viewer delegates of AxInterop.DorneTec.4.cs name. No event
+    /// The event-argument classes that the viewer delegates of AxImaging.CropDisplay.cs name. No event
     /// raises them, so they carry nothing.
     /// </summary>
     public class __GdViewer_DataReceivedEvent {
