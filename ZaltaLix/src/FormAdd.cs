@@ -52,7 +52,7 @@ namespace ZaltaLix
                         // before the user can enter anything.
                         if (iTeller >= 100)
                         {
-                            MessageBox.Show(Pub.lll["about_expired"].ToString(), "Zaltalix", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            MessageBox.Show(Pub.languageTexts["about_expired"].ToString(), "Zaltalix", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             this.Dispose();
                         }
                     }
@@ -82,13 +82,13 @@ namespace ZaltaLix
             if (textBoxNumber.Text.Trim().Length == 0)
             {
                 labelAddInfo.Visible = true;
-                labelAddInfo.Text = Pub.lll["add_addblank"].ToString();
+                labelAddInfo.Text = Pub.languageTexts["add_addblank"].ToString();
             }
             else if ((textBoxNumber.Text.Contains("'")) || (textBoxNumber.Text.Contains("%")) || (textBoxNumber.Text.Contains("*")) || (textBoxNumber.Text.Contains("\"")) || (textBoxNumber.Text.Contains(":")) || (textBoxNumber.Text.Contains("/")) || (textBoxNumber.Text.Contains("\\")))
             {
                 // The number is rejected if it contains any of ' % * " : / \.
                 labelAddInfo.Visible = true;
-                labelAddInfo.Text = Pub.lll["add_addspecial"].ToString();
+                labelAddInfo.Text = Pub.languageTexts["add_addspecial"].ToString();
             }
             else
             {
@@ -102,7 +102,7 @@ namespace ZaltaLix
                 else
                 {
                     labelAddInfo.Visible = true;
-                    labelAddInfo.Text = Pub.lll["add_adddup"].ToString();
+                    labelAddInfo.Text = Pub.languageTexts["add_adddup"].ToString();
                     return;
                 }
 

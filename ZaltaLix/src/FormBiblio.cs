@@ -29,7 +29,7 @@ namespace ZaltaLix
         {
             Pub.BFormBiblio = true;
             Pub.formBiblio = this;
-            Text = Pub.lll["biblio_title"].ToString();
+            Text = Pub.languageTexts["biblio_title"].ToString();
 
             // The bibliography file is opened (created when missing) the first time it is needed;
             // CloseAll closes it at exit. FileInfo gives the full path, as for the sites file.
@@ -49,8 +49,8 @@ namespace ZaltaLix
             da.Fill(dt);
             da.Dispose();
             dataGridView1.DataSource = dt;
-            dataGridView1.Columns[2].HeaderText = Pub.lll["biblio_author"].ToString();
-            dataGridView1.Columns[3].HeaderText = Pub.lll["biblio_btitle"].ToString();
+            dataGridView1.Columns[2].HeaderText = Pub.languageTexts["biblio_author"].ToString();
+            dataGridView1.Columns[3].HeaderText = Pub.languageTexts["biblio_btitle"].ToString();
         }
 
         private void buttonAdd_Click(object sender, EventArgs e)

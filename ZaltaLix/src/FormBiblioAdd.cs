@@ -369,23 +369,23 @@ namespace ZaltaLix
             Pub.BFormBiblioAdd = true;
             Pub.formBiblioAdd = this;
 
-            Text = Pub.lll["biblio_title"].ToString();
-            labelAuthor.Text = Pub.lll["biblio_author"].ToString();
-            labelTitle.Text = Pub.lll["biblio_btitle"].ToString();
-            labelLanguage.Text = Pub.lll["biblio_language"].ToString();
-            labelOtherInfo.Text = Pub.lll["biblio_other"].ToString();
-            labelKeyWords.Text = Pub.lll["biblio_keywords"].ToString();
-            labelUrl.Text = Pub.lll["biblio_url"].ToString();
-            labelFileName.Text = Pub.lll["biblio_file"].ToString();
+            Text = Pub.languageTexts["biblio_title"].ToString();
+            labelAuthor.Text = Pub.languageTexts["biblio_author"].ToString();
+            labelTitle.Text = Pub.languageTexts["biblio_btitle"].ToString();
+            labelLanguage.Text = Pub.languageTexts["biblio_language"].ToString();
+            labelOtherInfo.Text = Pub.languageTexts["biblio_other"].ToString();
+            labelKeyWords.Text = Pub.languageTexts["biblio_keywords"].ToString();
+            labelUrl.Text = Pub.languageTexts["biblio_url"].ToString();
+            labelFileName.Text = Pub.languageTexts["biblio_file"].ToString();
 
-            buttonBrowse.Text = Pub.lll["generic_browse"].ToString();
-            buttonCancel.Text = Pub.lll["generic_cancel"].ToString();
-            buttonSave.Text = Pub.lll["generic_save"].ToString();
+            buttonBrowse.Text = Pub.languageTexts["generic_browse"].ToString();
+            buttonCancel.Text = Pub.languageTexts["generic_cancel"].ToString();
+            buttonSave.Text = Pub.languageTexts["generic_save"].ToString();
 
             comboBox1.Items.Clear();
             // Each entry may be "code = label"; only the label part is shown, and an entry with no
             // '=' is shown whole.
-            ttt = Pub.lll["biblio_types"].ToString().Split(',');
+            ttt = Pub.languageTexts["biblio_types"].ToString().Split(',');
             int i;
             string[] s;
             for (i = 0; i < ttt.Length; i++)
@@ -540,7 +540,7 @@ namespace ZaltaLix
             // database is touched.
             if (textAuthor.Text.Trim() == "" && textTitle.Text.Trim() == "")
             {
-                MessageBox.Show(Pub.lll["biblio_request"].ToString(), "Bibliography", MessageBoxButtons.OK,
+                MessageBox.Show(Pub.languageTexts["biblio_request"].ToString(), "Bibliography", MessageBoxButtons.OK,
                                 MessageBoxIcon.Asterisk);
                 return;
             }

@@ -149,7 +149,7 @@ namespace ZaltaLix
                 if (dr3.Read())
                 {
                     dr3.Close(); 
-                    textBox1.AppendText(" - " + Pub.lll["import_old_exist"].ToString() + "\n"); 
+                    textBox1.AppendText(" - " + Pub.languageTexts["import_old_exist"].ToString() + "\n"); 
                 }
                 else
                 {
@@ -194,7 +194,7 @@ namespace ZaltaLix
                     try
                     {
                         CmdArticles.ExecuteScalar();
-                        textBox1.AppendText(" ******** " + Pub.lll["import_old_imported"].ToString() + " ******** \n");
+                        textBox1.AppendText(" ******** " + Pub.languageTexts["import_old_imported"].ToString() + " ******** \n");
                         Pub.formMain.comboSites.Items.Add(dr1["name"].ToString());
                     }
                     catch
@@ -227,9 +227,9 @@ namespace ZaltaLix
             catch { }
 
             buttonImport.Enabled = true;
-            textBox1.AppendText(Environment.NewLine + "---- " + Pub.lll["import_old_finished"].ToString() + " ----");
+            textBox1.AppendText(Environment.NewLine + "---- " + Pub.languageTexts["import_old_finished"].ToString() + " ----");
             Cursor.Current = Cursors.Default;
-            MessageBox.Show(string.Format(Pub.lll["sites_message"].ToString(), Pub.Config_sitesfolder.ToString()), "Zaltalix ", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(string.Format(Pub.languageTexts["sites_message"].ToString(), Pub.Config_sitesfolder.ToString()), "Zaltalix ", MessageBoxButtons.OK, MessageBoxIcon.Information);
             textBox1.Focus();
             dr1.Dispose();
             CmdSites.Dispose();
@@ -348,7 +348,7 @@ namespace ZaltaLix
                 if (dr1.Read())
                 {
                     dr1.Close();
-                    textBox1.AppendText(" -- (Warning) -- " + Pub.lll["import_old_exist"].ToString() + Environment.NewLine);
+                    textBox1.AppendText(" -- (Warning) -- " + Pub.languageTexts["import_old_exist"].ToString() + Environment.NewLine);
                 }
                 else
                 {
@@ -420,15 +420,15 @@ namespace ZaltaLix
                         CmdArticles.Dispose();
                         continue;
                     }
-                    textBox1.AppendText(" - " + Pub.lll["import_old_imported"].ToString() + Environment.NewLine);
+                    textBox1.AppendText(" - " + Pub.languageTexts["import_old_imported"].ToString() + Environment.NewLine);
 
                     // Create folders.
                     if (System.IO.Directory.Exists(Pub.Config_sitesfolder + "\\" + sName) == false)
                     {
                         System.IO.Directory.CreateDirectory(Pub.Config_sitesfolder + "\\" + sName);
-                        System.IO.Directory.CreateDirectory(Pub.Config_sitesfolder + "\\" + sName + "\\" + Pub.lll["sites_mapfolder"].ToString());
-                        System.IO.Directory.CreateDirectory(Pub.Config_sitesfolder + "\\" + sName + "\\" + Pub.lll["sites_photofolder"].ToString());
-                        System.IO.Directory.CreateDirectory(Pub.Config_sitesfolder + "\\" + sName + "\\" + Pub.lll["sites_docfolder"].ToString());
+                        System.IO.Directory.CreateDirectory(Pub.Config_sitesfolder + "\\" + sName + "\\" + Pub.languageTexts["sites_mapfolder"].ToString());
+                        System.IO.Directory.CreateDirectory(Pub.Config_sitesfolder + "\\" + sName + "\\" + Pub.languageTexts["sites_photofolder"].ToString());
+                        System.IO.Directory.CreateDirectory(Pub.Config_sitesfolder + "\\" + sName + "\\" + Pub.languageTexts["sites_docfolder"].ToString());
                     }
 
                     // Add to combobox
@@ -436,7 +436,7 @@ namespace ZaltaLix
                 }
             }
 
-            textBox1.AppendText(" -- " + Pub.lll["import_old_closing"].ToString() + " -- " + Environment.NewLine);
+            textBox1.AppendText(" -- " + Pub.languageTexts["import_old_closing"].ToString() + " -- " + Environment.NewLine);
             textBox1.Focus();
             cn.Close();
 
@@ -459,9 +459,9 @@ namespace ZaltaLix
             catch { }
 
             buttonImport.Enabled = true;
-            textBox1.AppendText(Environment.NewLine + "---- " + Pub.lll["import_old_finished"].ToString() + " ----");
+            textBox1.AppendText(Environment.NewLine + "---- " + Pub.languageTexts["import_old_finished"].ToString() + " ----");
             Cursor.Current = Cursors.Default;
-            MessageBox.Show(string.Format(Pub.lll["sites_message"].ToString(), Pub.Config_sitesfolder.ToString()), "Zaltalix ", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(string.Format(Pub.languageTexts["sites_message"].ToString(), Pub.Config_sitesfolder.ToString()), "Zaltalix ", MessageBoxButtons.OK, MessageBoxIcon.Information);
             textBox1.Focus();
 
         }

@@ -137,35 +137,35 @@ namespace ZaltaLix
         /// Handles one language menu entry: clears the other fourteen entries so only this one is
         /// checked, then loads the language file named by its text.
         /// </summary>
-        private void lllToolStripMenuItem15_Click(object sender, EventArgs e)
+        private void languageToolStripMenuItem15_Click(object sender, EventArgs e)
         {
-            lllToolStripMenuItem1.Checked = false;
-            lllToolStripMenuItem2.Checked = false;
-            lllToolStripMenuItem3.Checked = false;
-            lllToolStripMenuItem4.Checked = false;
-            lllToolStripMenuItem5.Checked = false;
-            lllToolStripMenuItem6.Checked = false;
-            lllToolStripMenuItem7.Checked = false;
-            lllToolStripMenuItem8.Checked = false;
-            lllToolStripMenuItem9.Checked = false;
-            lllToolStripMenuItem10.Checked = false;
-            lllToolStripMenuItem11.Checked = false;
-            lllToolStripMenuItem12.Checked = false;
-            lllToolStripMenuItem13.Checked = false;
-            lllToolStripMenuItem14.Checked = false;
-            lllToolStripMenuItem15.Checked = true;
+            languageToolStripMenuItem1.Checked = false;
+            languageToolStripMenuItem2.Checked = false;
+            languageToolStripMenuItem3.Checked = false;
+            languageToolStripMenuItem4.Checked = false;
+            languageToolStripMenuItem5.Checked = false;
+            languageToolStripMenuItem6.Checked = false;
+            languageToolStripMenuItem7.Checked = false;
+            languageToolStripMenuItem8.Checked = false;
+            languageToolStripMenuItem9.Checked = false;
+            languageToolStripMenuItem10.Checked = false;
+            languageToolStripMenuItem11.Checked = false;
+            languageToolStripMenuItem12.Checked = false;
+            languageToolStripMenuItem13.Checked = false;
+            languageToolStripMenuItem14.Checked = false;
+            languageToolStripMenuItem15.Checked = true;
             // The item's caption is passed as the file name, so renaming the menu text changes
             // which language file is loaded.
-            Pub.ReadLanguageFile(lllToolStripMenuItem15.Text.ToString());
+            Pub.ReadLanguageFile(languageToolStripMenuItem15.Text.ToString());
         }
 
         /// <summary>
         /// Handles language menu entries 1 to 14 as item 15's handler does: only the clicked entry
         /// stays checked, then the language file named by its text is loaded.
         /// </summary>
-        private void lllToolStripMenuItem_Click(object sender, EventArgs e)
+        private void languageToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ToolStripMenuItem[] items = { lllToolStripMenuItem1, lllToolStripMenuItem2, lllToolStripMenuItem3, lllToolStripMenuItem4, lllToolStripMenuItem5, lllToolStripMenuItem6, lllToolStripMenuItem7, lllToolStripMenuItem8, lllToolStripMenuItem9, lllToolStripMenuItem10, lllToolStripMenuItem11, lllToolStripMenuItem12, lllToolStripMenuItem13, lllToolStripMenuItem14, lllToolStripMenuItem15 };
+            ToolStripMenuItem[] items = { languageToolStripMenuItem1, languageToolStripMenuItem2, languageToolStripMenuItem3, languageToolStripMenuItem4, languageToolStripMenuItem5, languageToolStripMenuItem6, languageToolStripMenuItem7, languageToolStripMenuItem8, languageToolStripMenuItem9, languageToolStripMenuItem10, languageToolStripMenuItem11, languageToolStripMenuItem12, languageToolStripMenuItem13, languageToolStripMenuItem14, languageToolStripMenuItem15 };
             foreach (ToolStripMenuItem item in items)
                 item.Checked = item == sender;
             Pub.ReadLanguageFile(((ToolStripMenuItem)sender).Text);

@@ -297,7 +297,7 @@ namespace ZaltaLix
         /// </summary>
         private void buttonDeletePicture1_Click(object sender, EventArgs e)
         {
-            DialogResult result = MessageBox.Show(String.Format(Pub.lll["generic_delimage"].ToString(), "1"), toolStripLabelNumber.Text + " : " + toolStripLabelName.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
+            DialogResult result = MessageBox.Show(String.Format(Pub.languageTexts["generic_delimage"].ToString(), "1"), toolStripLabelNumber.Text + " : " + toolStripLabelName.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
             if (result == DialogResult.Yes)
             {
                 // Pending edits are saved before the delete, because ReadFossil reloads the record
@@ -313,7 +313,7 @@ namespace ZaltaLix
 
         private void buttonDeletePicture2_Click(object sender, EventArgs e)
         {
-            DialogResult result = MessageBox.Show(String.Format(Pub.lll["generic_delimage"].ToString(), "2"), toolStripLabelNumber.Text + " : " + toolStripLabelName.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
+            DialogResult result = MessageBox.Show(String.Format(Pub.languageTexts["generic_delimage"].ToString(), "2"), toolStripLabelNumber.Text + " : " + toolStripLabelName.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
             if (result == DialogResult.Yes)
             {
                 FireB.UpdateFossil(toolStripLabelID.Text);
@@ -324,7 +324,7 @@ namespace ZaltaLix
 
         private void buttonDeletePicture3_Click(object sender, EventArgs e)
         {
-            DialogResult result = MessageBox.Show(String.Format(Pub.lll["generic_delimage"].ToString(), "3"), toolStripLabelNumber.Text + " : " + toolStripLabelName.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
+            DialogResult result = MessageBox.Show(String.Format(Pub.languageTexts["generic_delimage"].ToString(), "3"), toolStripLabelNumber.Text + " : " + toolStripLabelName.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
             if (result == DialogResult.Yes)
             {
                 FireB.UpdateFossil(toolStripLabelID.Text);
@@ -335,7 +335,7 @@ namespace ZaltaLix
 
         private void buttonDeletePicture4_Click(object sender, EventArgs e)
         {
-            DialogResult result = MessageBox.Show(String.Format(Pub.lll["generic_delimage"].ToString(), "4"), toolStripLabelNumber.Text + " : " + toolStripLabelName.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
+            DialogResult result = MessageBox.Show(String.Format(Pub.languageTexts["generic_delimage"].ToString(), "4"), toolStripLabelNumber.Text + " : " + toolStripLabelName.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
             if (result == DialogResult.Yes)
             {
                 FireB.UpdateFossil(toolStripLabelID.Text);
@@ -347,7 +347,7 @@ namespace ZaltaLix
 
         private void buttonDeletePicture5_Click(object sender, EventArgs e)
         {
-            DialogResult result = MessageBox.Show(String.Format(Pub.lll["generic_delimage"].ToString(), "5"), toolStripLabelNumber.Text + " : " + toolStripLabelName.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
+            DialogResult result = MessageBox.Show(String.Format(Pub.languageTexts["generic_delimage"].ToString(), "5"), toolStripLabelNumber.Text + " : " + toolStripLabelName.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
             if (result == DialogResult.Yes)
             {
                 FireB.UpdateFossil(toolStripLabelID.Text);
@@ -358,7 +358,7 @@ namespace ZaltaLix
 
         private void buttonDeletePicture6_Click(object sender, EventArgs e)
         {
-            DialogResult result = MessageBox.Show(String.Format(Pub.lll["generic_delimage"].ToString(), "6"), toolStripLabelNumber.Text + " : " + toolStripLabelName.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
+            DialogResult result = MessageBox.Show(String.Format(Pub.languageTexts["generic_delimage"].ToString(), "6"), toolStripLabelNumber.Text + " : " + toolStripLabelName.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
             if (result == DialogResult.Yes)
             {
                 FireB.UpdateFossil(toolStripLabelID.Text);
@@ -373,7 +373,7 @@ namespace ZaltaLix
         /// </summary>
         private void deleteFossilToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DialogResult result = MessageBox.Show(String.Format(Pub.lll["generic_delfossil"].ToString(), toolStripLabelNumber.ToString()), toolStripLabelNumber.Text + " : " + toolStripLabelName.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
+            DialogResult result = MessageBox.Show(String.Format(Pub.languageTexts["generic_delfossil"].ToString(), toolStripLabelNumber.ToString()), toolStripLabelNumber.Text + " : " + toolStripLabelName.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
 
             if (result == DialogResult.Yes)
             {
@@ -919,7 +919,7 @@ namespace ZaltaLix
             {
                 Pub.formRename = new FormRename();
                 Pub.formRename.Tag = toolStripLabelNumber.ToString();
-                Pub.formRename.Text = string.Format(Pub.lll["rename_title"].ToString(), toolStripLabelNumber.ToString());
+                Pub.formRename.Text = string.Format(Pub.languageTexts["rename_title"].ToString(), toolStripLabelNumber.ToString());
                 Pub.formRename.Show();
             }
             else

@@ -584,7 +584,7 @@ namespace ZaltaLix
             parentNode.Tag = "Parent";
             // The localised root text is used as a format string. Its {0} is filled with the
             // specimen count once all rows have been read.
-            parentNode.Text = Pub.lll["main_myfossils"].ToString();
+            parentNode.Text = Pub.languageTexts["main_myfossils"].ToString();
             parentNode.ImageKey = "folder";
             parentNode.SelectedImageKey  = "folder";
             treeNodeCollection.Add(parentNode);
@@ -662,7 +662,7 @@ namespace ZaltaLix
             // The add-new node is added after the specimens, so it is always the last child. Its
             // tag never starts with "fossil:", so the id lookups never match it.
             treeNode = new System.Windows.Forms.TreeNode();     
-            treeNode.Text = "<" + Pub.lll["menu_add"].ToString() + ">";
+            treeNode.Text = "<" + Pub.languageTexts["menu_add"].ToString() + ">";
             treeNode.Tag = "<Add new fossil>";
             treeNode.ForeColor = System.Drawing.Color.Chocolate;
             treeNode.ImageKey = "trilobiteadd";

@@ -134,15 +134,15 @@ namespace ZaltaLix
         public ToolStripSeparator toolStripMenuItem6;
         public ToolStripMenuItem famousGeologistsToolStripMenuItem;
         public ToolStripMenuItem internetToolStripMenuItem;
-        public ToolStripMenuItem lllToolStripMenuItem1;
-        public ToolStripMenuItem lllToolStripMenuItem2;
-        public ToolStripMenuItem lllToolStripMenuItem3;
-        public ToolStripMenuItem lllToolStripMenuItem4;
-        public ToolStripMenuItem lllToolStripMenuItem5;
-        public ToolStripMenuItem lllToolStripMenuItem6;
-        public ToolStripMenuItem lllToolStripMenuItem7;
-        public ToolStripMenuItem lllToolStripMenuItem8;
-        public ToolStripMenuItem lllToolStripMenuItem9;
+        public ToolStripMenuItem languageToolStripMenuItem1;
+        public ToolStripMenuItem languageToolStripMenuItem2;
+        public ToolStripMenuItem languageToolStripMenuItem3;
+        public ToolStripMenuItem languageToolStripMenuItem4;
+        public ToolStripMenuItem languageToolStripMenuItem5;
+        public ToolStripMenuItem languageToolStripMenuItem6;
+        public ToolStripMenuItem languageToolStripMenuItem7;
+        public ToolStripMenuItem languageToolStripMenuItem8;
+        public ToolStripMenuItem languageToolStripMenuItem9;
         public GroupBox groupBox10;
         public GroupBox groupBoxPicture1;
         public PictureBox pictureBox1;
@@ -244,12 +244,12 @@ namespace ZaltaLix
         public System.Windows.Forms.Label labelSubGenus;
         private WebBrowser webBrowser1;
         private System.Windows.Forms.Timer timer1;
-        private ToolStripMenuItem lllToolStripMenuItem10;
-        private ToolStripMenuItem lllToolStripMenuItem11;
-        private ToolStripMenuItem lllToolStripMenuItem12;
-        private ToolStripMenuItem lllToolStripMenuItem13;
-        private ToolStripMenuItem lllToolStripMenuItem14;
-        private ToolStripMenuItem lllToolStripMenuItem15;
+        private ToolStripMenuItem languageToolStripMenuItem10;
+        private ToolStripMenuItem languageToolStripMenuItem11;
+        private ToolStripMenuItem languageToolStripMenuItem12;
+        private ToolStripMenuItem languageToolStripMenuItem13;
+        private ToolStripMenuItem languageToolStripMenuItem14;
+        private ToolStripMenuItem languageToolStripMenuItem15;
 
         //create splash screen 
         private Formsplash splash = new Formsplash();
@@ -403,21 +403,21 @@ namespace ZaltaLix
                   
                     // All fifteen language items are hidden first. Only the ones matched to a file
                     // found below become visible again.
-                    lllToolStripMenuItem1.Visible=false;
-                    lllToolStripMenuItem2.Visible = false;
-                    lllToolStripMenuItem3.Visible = false;
-                    lllToolStripMenuItem4.Visible = false;
-                    lllToolStripMenuItem5.Visible = false;
-                    lllToolStripMenuItem6.Visible = false;
-                    lllToolStripMenuItem7.Visible = false;
-                    lllToolStripMenuItem8.Visible = false;
-                    lllToolStripMenuItem9.Visible = false;
-                    lllToolStripMenuItem10.Visible = false;
-                    lllToolStripMenuItem11.Visible = false;
-                    lllToolStripMenuItem12.Visible = false;
-                    lllToolStripMenuItem13.Visible = false;
-                    lllToolStripMenuItem14.Visible = false;
-                    lllToolStripMenuItem15.Visible = false;
+                    languageToolStripMenuItem1.Visible=false;
+                    languageToolStripMenuItem2.Visible = false;
+                    languageToolStripMenuItem3.Visible = false;
+                    languageToolStripMenuItem4.Visible = false;
+                    languageToolStripMenuItem5.Visible = false;
+                    languageToolStripMenuItem6.Visible = false;
+                    languageToolStripMenuItem7.Visible = false;
+                    languageToolStripMenuItem8.Visible = false;
+                    languageToolStripMenuItem9.Visible = false;
+                    languageToolStripMenuItem10.Visible = false;
+                    languageToolStripMenuItem11.Visible = false;
+                    languageToolStripMenuItem12.Visible = false;
+                    languageToolStripMenuItem13.Visible = false;
+                    languageToolStripMenuItem14.Visible = false;
+                    languageToolStripMenuItem15.Visible = false;
 
                     // The configured language is compared exactly, with case, to each file's name
                     // part.
@@ -435,140 +435,140 @@ namespace ZaltaLix
                         switch (j)
                         {
                             case 1:
-                                lllToolStripMenuItem1.Text = words[0];
-                                lllToolStripMenuItem1.Visible = true;
+                                languageToolStripMenuItem1.Text = words[0];
+                                languageToolStripMenuItem1.Visible = true;
                                 // The language file is read only when a file name matches the
                                 // configured language. If none matches, no language file is loaded
                                 // here and the item captions keep their current text.
                                 if (words[0] == Language)
                                 {
-                                    lllToolStripMenuItem1.Checked = true;
+                                    languageToolStripMenuItem1.Checked = true;
                                     Pub.ReadLanguageFile(Language);
                                 }
                                 break;
                             case 2:
-                                lllToolStripMenuItem2.Text = words[0];
-                                lllToolStripMenuItem2.Visible = true;
+                                languageToolStripMenuItem2.Text = words[0];
+                                languageToolStripMenuItem2.Visible = true;
                                 if (words[0] == Language)
                                 {
-                                    lllToolStripMenuItem2.Checked = true;
+                                    languageToolStripMenuItem2.Checked = true;
                                     Pub.ReadLanguageFile(Language);
                                 }
                                 break;
                             case 3:
-                                lllToolStripMenuItem3.Text = words[0];
-                                lllToolStripMenuItem3.Visible = true;
+                                languageToolStripMenuItem3.Text = words[0];
+                                languageToolStripMenuItem3.Visible = true;
                                 if (words[0] == Language)
                                 {
-                                    lllToolStripMenuItem3.Checked = true;
+                                    languageToolStripMenuItem3.Checked = true;
                                     Pub.ReadLanguageFile(Language);
                                 }
                                 break;
                             case 4:
-                                lllToolStripMenuItem4.Text = words[0];
-                                lllToolStripMenuItem4.Visible = true;
+                                languageToolStripMenuItem4.Text = words[0];
+                                languageToolStripMenuItem4.Visible = true;
                                 if (words[0] == Language)
                                 {
-                                    lllToolStripMenuItem4.Checked = true;
+                                    languageToolStripMenuItem4.Checked = true;
                                     Pub.ReadLanguageFile(Language);
                                 }
                                 break;
                             case 5:
-                                lllToolStripMenuItem5.Text = words[0];
-                                lllToolStripMenuItem5.Visible = true;
+                                languageToolStripMenuItem5.Text = words[0];
+                                languageToolStripMenuItem5.Visible = true;
                                 if (words[0] == Language)
                                 {
-                                    lllToolStripMenuItem5.Checked = true;
+                                    languageToolStripMenuItem5.Checked = true;
                                     Pub.ReadLanguageFile(Language);
                                 }
                                 break;
                             case 6:
-                                lllToolStripMenuItem6.Text = words[0];
-                                lllToolStripMenuItem6.Visible = true;
+                                languageToolStripMenuItem6.Text = words[0];
+                                languageToolStripMenuItem6.Visible = true;
                                 if (words[0] == Language)
                                 {
-                                    lllToolStripMenuItem6.Checked = true;
+                                    languageToolStripMenuItem6.Checked = true;
                                     Pub.ReadLanguageFile(Language);
                                 }
                                 break;
                             case 7:
-                                lllToolStripMenuItem7.Text = words[0];
-                                lllToolStripMenuItem7.Visible = true;
+                                languageToolStripMenuItem7.Text = words[0];
+                                languageToolStripMenuItem7.Visible = true;
                                 if (words[0] == Language)
                                 {
-                                    lllToolStripMenuItem7.Checked = true;
+                                    languageToolStripMenuItem7.Checked = true;
                                     Pub.ReadLanguageFile(Language);
                                 }
                                 break;
                             case 8:
-                                lllToolStripMenuItem8.Text = words[0];
-                                lllToolStripMenuItem8.Visible = true;
+                                languageToolStripMenuItem8.Text = words[0];
+                                languageToolStripMenuItem8.Visible = true;
                                 if (words[0] == Language)
                                 {
-                                    lllToolStripMenuItem8.Checked = true;
+                                    languageToolStripMenuItem8.Checked = true;
                                     Pub.ReadLanguageFile(Language);
                                 }
                                 break;
                             case 9:
-                                lllToolStripMenuItem9.Text = words[0];
-                                lllToolStripMenuItem9.Visible = true;
+                                languageToolStripMenuItem9.Text = words[0];
+                                languageToolStripMenuItem9.Visible = true;
                                 if (words[0] == Language)
                                 {
-                                    lllToolStripMenuItem9.Checked = true;
+                                    languageToolStripMenuItem9.Checked = true;
                                     Pub.ReadLanguageFile(Language);
                                 }
                                 break;
                             case 10:
-                                lllToolStripMenuItem10.Text = words[0];
-                                lllToolStripMenuItem10.Visible = true;
+                                languageToolStripMenuItem10.Text = words[0];
+                                languageToolStripMenuItem10.Visible = true;
                                 if (words[0] == Language)
                                 {
-                                    lllToolStripMenuItem10.Checked = true;
+                                    languageToolStripMenuItem10.Checked = true;
                                     Pub.ReadLanguageFile(Language);
                                 }
                                 break;
                             case 11:
-                                lllToolStripMenuItem11.Text = words[0];
-                                lllToolStripMenuItem11.Visible = true;
+                                languageToolStripMenuItem11.Text = words[0];
+                                languageToolStripMenuItem11.Visible = true;
                                 if (words[0] == Language)
                                 {
-                                    lllToolStripMenuItem11.Checked = true;
+                                    languageToolStripMenuItem11.Checked = true;
                                     Pub.ReadLanguageFile(Language);
                                 }
                                 break;
                             case 12:
-                                lllToolStripMenuItem12.Text = words[0];
-                                lllToolStripMenuItem12.Visible = true;
+                                languageToolStripMenuItem12.Text = words[0];
+                                languageToolStripMenuItem12.Visible = true;
                                 if (words[0] == Language)
                                 {
-                                    lllToolStripMenuItem12.Checked = true;
+                                    languageToolStripMenuItem12.Checked = true;
                                     Pub.ReadLanguageFile(Language);
                                 }
                                 break;
                             case 13:
-                                lllToolStripMenuItem13.Text = words[0];
-                                lllToolStripMenuItem13.Visible = true;
+                                languageToolStripMenuItem13.Text = words[0];
+                                languageToolStripMenuItem13.Visible = true;
                                 if (words[0] == Language)
                                 {
-                                    lllToolStripMenuItem13.Checked = true;
+                                    languageToolStripMenuItem13.Checked = true;
                                     Pub.ReadLanguageFile(Language);
                                 }
                                 break;
                             case 14:
-                                lllToolStripMenuItem14.Text = words[0];
-                                lllToolStripMenuItem14.Visible = true;
+                                languageToolStripMenuItem14.Text = words[0];
+                                languageToolStripMenuItem14.Visible = true;
                                 if (words[0] == Language)
                                 {
-                                    lllToolStripMenuItem14.Checked = true;
+                                    languageToolStripMenuItem14.Checked = true;
                                     Pub.ReadLanguageFile(Language);
                                 }
                                 break;
                             case 15:
-                                lllToolStripMenuItem15.Text = words[0];
-                                lllToolStripMenuItem15.Visible = true;
+                                languageToolStripMenuItem15.Text = words[0];
+                                languageToolStripMenuItem15.Visible = true;
                                 if (words[0] == Language)
                                 {
-                                    lllToolStripMenuItem15.Checked = true;
+                                    languageToolStripMenuItem15.Checked = true;
                                     Pub.ReadLanguageFile(Language);
                                 }
                                 break;

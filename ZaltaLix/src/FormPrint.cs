@@ -505,35 +505,35 @@ namespace ZaltaLix {
 			body = body.Replace("{Image_5}", Pub.formMain.toolStripLabelNumber.Text.ToString().Replace('/', '_') + "_5.jpg");
 			body = body.Replace("{Image_6}", Pub.formMain.toolStripLabelNumber.Text.ToString().Replace('/', '_') + "_6.jpg");
 
-			body = body.Replace("{L_Name}", Pub.lll["print_l_name"].ToString());
-			body = body.Replace("{L_Site}", Pub.lll["main_site"].ToString());
-			body = body.Replace("{L_Period}", Pub.lll["main_period"].ToString());
-			body = body.Replace("{L_Description}", Pub.lll["main_descr"].ToString());
-			body = body.Replace("{L_Notes}", Pub.lll["main_notes"].ToString());
-			body = body.Replace("{L_Biblio}", Pub.lll["main_bib"].ToString());
-			body = body.Replace("{L_Taxonomy}", Pub.lll["main_taxonomy"].ToString());
-			body = body.Replace("{L_Kingdom}", Pub.lll["main_kingdom"].ToString());
-			body = body.Replace("{L_Phylum}", Pub.lll["main_phylum"].ToString());
-			body = body.Replace("{L_SubPhylum}", Pub.lll["main_subphylum"].ToString());
-			body = body.Replace("{L_Class}", Pub.lll["main_class"].ToString());
-			body = body.Replace("{L_SubClass}", Pub.lll["main_subclass"].ToString());
-			body = body.Replace("{L_Order}", Pub.lll["main_order"].ToString());
-			body = body.Replace("{L_SubOrder}", Pub.lll["main_suborder"].ToString());
-			body = body.Replace("{L_SuperFamily}", Pub.lll["main_sfamily"].ToString());
-			body = body.Replace("{L_Family}", Pub.lll["main_family"].ToString());
-			body = body.Replace("{L_Genus}", Pub.lll["main_genus"].ToString());
-			body = body.Replace("{L_Species}", Pub.lll["main_species"].ToString());
+			body = body.Replace("{L_Name}", Pub.languageTexts["print_l_name"].ToString());
+			body = body.Replace("{L_Site}", Pub.languageTexts["main_site"].ToString());
+			body = body.Replace("{L_Period}", Pub.languageTexts["main_period"].ToString());
+			body = body.Replace("{L_Description}", Pub.languageTexts["main_descr"].ToString());
+			body = body.Replace("{L_Notes}", Pub.languageTexts["main_notes"].ToString());
+			body = body.Replace("{L_Biblio}", Pub.languageTexts["main_bib"].ToString());
+			body = body.Replace("{L_Taxonomy}", Pub.languageTexts["main_taxonomy"].ToString());
+			body = body.Replace("{L_Kingdom}", Pub.languageTexts["main_kingdom"].ToString());
+			body = body.Replace("{L_Phylum}", Pub.languageTexts["main_phylum"].ToString());
+			body = body.Replace("{L_SubPhylum}", Pub.languageTexts["main_subphylum"].ToString());
+			body = body.Replace("{L_Class}", Pub.languageTexts["main_class"].ToString());
+			body = body.Replace("{L_SubClass}", Pub.languageTexts["main_subclass"].ToString());
+			body = body.Replace("{L_Order}", Pub.languageTexts["main_order"].ToString());
+			body = body.Replace("{L_SubOrder}", Pub.languageTexts["main_suborder"].ToString());
+			body = body.Replace("{L_SuperFamily}", Pub.languageTexts["main_sfamily"].ToString());
+			body = body.Replace("{L_Family}", Pub.languageTexts["main_family"].ToString());
+			body = body.Replace("{L_Genus}", Pub.languageTexts["main_genus"].ToString());
+			body = body.Replace("{L_Species}", Pub.languageTexts["main_species"].ToString());
 
 			// If one of these captions is missing, the lookup throws. The remaining placeholders
 			// in this block are then left unreplaced, and filling continues below.
 			try {
-				body = body.Replace("{L_SuperOrder}", Pub.lll["main_superorder"].ToString());
-				body = body.Replace("{L_InfraOrder}", Pub.lll["main_infraorder"].ToString());
-				body = body.Replace("{L_SubGenus}", Pub.lll["main_subgenus"].ToString());
+				body = body.Replace("{L_SuperOrder}", Pub.languageTexts["main_superorder"].ToString());
+				body = body.Replace("{L_InfraOrder}", Pub.languageTexts["main_infraorder"].ToString());
+				body = body.Replace("{L_SubGenus}", Pub.languageTexts["main_subgenus"].ToString());
 			} catch { }
 
-			body = body.Replace("{L_Origin}", Pub.lll["main_origin"].ToString());
-			body = body.Replace("{L_Found}", Pub.lll["main_found"].ToString());
+			body = body.Replace("{L_Origin}", Pub.languageTexts["main_origin"].ToString());
+			body = body.Replace("{L_Found}", Pub.languageTexts["main_found"].ToString());
 			if (Pub.formMain.checkBoxFound.Checked) {
 				body = body.Replace("{Checked_Found}", "X");
 			} else {
@@ -542,56 +542,56 @@ namespace ZaltaLix {
 				body = body.Replace("{Checked_Found}", "&nbsp;&nbsp;&nbsp;");
 			}
 
-			body = body.Replace("{L_Gift}", Pub.lll["main_gift"].ToString());
+			body = body.Replace("{L_Gift}", Pub.languageTexts["main_gift"].ToString());
 			if (Pub.formMain.checkBoxGift.Checked) {
 				body = body.Replace("{Checked_Gift}", "X");
 			} else {
 				body = body.Replace("{Checked_Gift}", "&nbsp;&nbsp;&nbsp;");
 			}
 
-			body = body.Replace("{L_Traded}", Pub.lll["main_traded"].ToString());
+			body = body.Replace("{L_Traded}", Pub.languageTexts["main_traded"].ToString());
 			if (Pub.formMain.checkBoxTraded.Checked) {
 				body = body.Replace("{Checked_Traded}", "X");
 			} else {
 				body = body.Replace("{Checked_Traded}", "&nbsp;&nbsp;&nbsp;");
 			}
 
-			body = body.Replace("{L_Bought}", Pub.lll["main_bought"].ToString());
+			body = body.Replace("{L_Bought}", Pub.languageTexts["main_bought"].ToString());
 			if (Pub.formMain.checkBoxBought.Checked) {
 				body = body.Replace("{Checked_Bought}", "X");
 			} else {
 				body = body.Replace("{Checked_Bought}", "&nbsp;&nbsp;&nbsp;");
 			}
 
-			body = body.Replace("{L_Price}", Pub.lll["main_price"].ToString());
+			body = body.Replace("{L_Price}", Pub.languageTexts["main_price"].ToString());
 			body = body.Replace("{Price}", Pub.formMain.textPrice.Text);
 
-			body = body.Replace("{L_Storage}", Pub.lll["main_storage"].ToString());
-			body = body.Replace("{L_Room}", Pub.lll["main_room"].ToString());
-			body = body.Replace("{L_Cabinet}", Pub.lll["main_cabinet"].ToString());
-			body = body.Replace("{L_Drawer}", Pub.lll["main_drawer"].ToString());
+			body = body.Replace("{L_Storage}", Pub.languageTexts["main_storage"].ToString());
+			body = body.Replace("{L_Room}", Pub.languageTexts["main_room"].ToString());
+			body = body.Replace("{L_Cabinet}", Pub.languageTexts["main_cabinet"].ToString());
+			body = body.Replace("{L_Drawer}", Pub.languageTexts["main_drawer"].ToString());
 			body = body.Replace("{Room}", Pub.formMain.textRoom.Text);
 			body = body.Replace("{Cabinet}", Pub.formMain.textCabinet.Text);
 			body = body.Replace("{Drawer}", Pub.formMain.textDrawer.Text);
 
-			body = body.Replace("{L_Details}", Pub.lll["main_details"].ToString());
-			body = body.Replace("{L_ForTrade}", Pub.lll["main_fortrade"].ToString());
+			body = body.Replace("{L_Details}", Pub.languageTexts["main_details"].ToString());
+			body = body.Replace("{L_ForTrade}", Pub.languageTexts["main_fortrade"].ToString());
 			if (Pub.formMain.checkBoxAvailTrade.Checked) {
 				body = body.Replace("{Checked_ForTrade}", "X");
 			} else {
 				body = body.Replace("{Checked_ForTrade}", "&nbsp;&nbsp;&nbsp;");
 			}
 
-			body = body.Replace("{L_ForSale}", Pub.lll["main_forsale"].ToString());
+			body = body.Replace("{L_ForSale}", Pub.languageTexts["main_forsale"].ToString());
 			if (Pub.formMain.checkBoxAvailSale.Checked) {
 				body = body.Replace("{Checked_ForSale}", "X");
 			} else {
 				body = body.Replace("{Checked_ForSale}", "&nbsp;&nbsp;&nbsp;");
 			}
 
-			body = body.Replace("{L_Specimen}", Pub.lll["main_specimen"].ToString());
+			body = body.Replace("{L_Specimen}", Pub.languageTexts["main_specimen"].ToString());
 			body = body.Replace("{Specimen}", Pub.formMain.textNbrSpecimen.Text);
-			body = body.Replace("{L_Date}", Pub.lll["main_adate"].ToString());
+			body = body.Replace("{L_Date}", Pub.languageTexts["main_adate"].ToString());
 			body = body.Replace("{Date}", Pub.formMain.textDate.Text);
 
 

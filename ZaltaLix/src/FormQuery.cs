@@ -325,7 +325,7 @@ namespace ZaltaLix
             FireB.QueryDB(str, checkedListBox1);
 
             // The query_info text takes the number of rows now in the list as its {0} argument.
-            labelInfo.Text = string.Format(Pub.lll["query_info"].ToString(), checkedListBox1.Items.Count.ToString());
+            labelInfo.Text = string.Format(Pub.languageTexts["query_info"].ToString(), checkedListBox1.Items.Count.ToString());
 
             this.Enabled = true;
             Cursor.Current = Cursors.Default;

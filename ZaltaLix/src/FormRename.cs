@@ -39,13 +39,13 @@ namespace ZaltaLix
             if (number == "")
             {
                 labelInfo.Visible = true;
-                labelInfo.Text = Pub.lll["add_addblank"].ToString();
+                labelInfo.Text = Pub.languageTexts["add_addblank"].ToString();
                 return;
             }
             if (fb.CheckIfUnique(number) == false)
             {
                 labelInfo.Visible = true;
-                labelInfo.Text = Pub.lll["add_adddup"].ToString();
+                labelInfo.Text = Pub.languageTexts["add_adddup"].ToString();
                 return;
             }
 

@@ -454,7 +454,7 @@ namespace ZaltaLix
             {
                 if (this.textBoxName.Text.Trim() == "")
                 {
-                    string text = Pub.lll["sites_error1"].ToString();
+                    string text = Pub.languageTexts["sites_error1"].ToString();
                     MessageBox.Show(text, "ZaltaLix", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     this.textBoxName.Text = this.toolStripLabelName.Text.Trim();
                     this.textBoxName.Focus();
@@ -794,7 +794,7 @@ namespace ZaltaLix
         private void toolStripButtonDelete_Click(object sender, EventArgs e)
         {
             DialogResult result = DialogResult.None;
-            string text = string.Format(Pub.lll["sites_delinfo"].ToString(), this.textBoxName.Text);
+            string text = string.Format(Pub.languageTexts["sites_delinfo"].ToString(), this.textBoxName.Text);
             result = MessageBox.Show(text, "ZaltaLix", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (result == DialogResult.Yes)
             {
@@ -1054,51 +1054,51 @@ namespace ZaltaLix
                     Cursor.Current = Cursors.Default;
                     return;
                 }
-                object[] objArray = new object[] { Pub.Config_sitesfolder, @"\", str2.Trim(), @"\", Pub.lll["sites_mapfolder"].ToString() };
+                object[] objArray = new object[] { Pub.Config_sitesfolder, @"\", str2.Trim(), @"\", Pub.languageTexts["sites_mapfolder"].ToString() };
                 if (!Directory.Exists(string.Concat(objArray)))
                 {
-                    objArray = new object[] { Pub.Config_sitesfolder, @"\", str2.Trim(), @"\", Pub.lll["sites_mapfolder"].ToString() };
+                    objArray = new object[] { Pub.Config_sitesfolder, @"\", str2.Trim(), @"\", Pub.languageTexts["sites_mapfolder"].ToString() };
                     Directory.CreateDirectory(string.Concat(objArray));
                 }
                 string[] values = text.Replace("<map>", "§").Split(new char[] {'§'});
                 for (int i = 1; i < values.Length; i += 2)
                 {
                     this.label1.Text = "Downloading map : " + values[i].ToString();
-                    string mapFile = Pub.Config_sitesfolder + @"\" + str2.Trim() + @"\" + Pub.lll["sites_mapfolder"].ToString() + @"\" + values[i].ToString();
+                    string mapFile = Pub.Config_sitesfolder + @"\" + str2.Trim() + @"\" + Pub.languageTexts["sites_mapfolder"].ToString() + @"\" + values[i].ToString();
                     if (!IsInsideFolder(string.Concat(objArray), mapFile))
                     {
                         continue;
                     }
                     client.DownloadFile("http://www.fossilsites.example/sites/" + values[i].ToString(), mapFile);
                 }
-                objArray = new object[] { Pub.Config_sitesfolder, @"\", str2.Trim(), @"\", Pub.lll["sites_photofolder"].ToString() };
+                objArray = new object[] { Pub.Config_sitesfolder, @"\", str2.Trim(), @"\", Pub.languageTexts["sites_photofolder"].ToString() };
                 if (!Directory.Exists(string.Concat(objArray)))
                 {
-                    objArray = new object[] { Pub.Config_sitesfolder, @"\", str2.Trim(), @"\", Pub.lll["sites_photofolder"].ToString() };
+                    objArray = new object[] { Pub.Config_sitesfolder, @"\", str2.Trim(), @"\", Pub.languageTexts["sites_photofolder"].ToString() };
                     Directory.CreateDirectory(string.Concat(objArray));
                 }
                 string[] strArray6 = text.Replace("<photo>", "§").Split(new char[] {'§'});
                 for (int j = 1; j < strArray6.Length; j += 2)
                 {
                     this.label1.Text = "Downloading photo : " + strArray6[j].ToString();
-                    string photoFile = Pub.Config_sitesfolder + @"\" + str2.Trim() + @"\" + Pub.lll["sites_photofolder"].ToString() + @"\" + strArray6[j].ToString();
+                    string photoFile = Pub.Config_sitesfolder + @"\" + str2.Trim() + @"\" + Pub.languageTexts["sites_photofolder"].ToString() + @"\" + strArray6[j].ToString();
                     if (!IsInsideFolder(string.Concat(objArray), photoFile))
                     {
                         continue;
                     }
                     client.DownloadFile("http://www.fossilsites.example/sites/" + strArray6[j].ToString(), photoFile);
                 }
-                objArray = new object[] { Pub.Config_sitesfolder, @"\", str2.Trim(), @"\", Pub.lll["sites_docfolder"].ToString() };
+                objArray = new object[] { Pub.Config_sitesfolder, @"\", str2.Trim(), @"\", Pub.languageTexts["sites_docfolder"].ToString() };
                 if (!Directory.Exists(string.Concat(objArray)))
                 {
-                    objArray = new object[] { Pub.Config_sitesfolder, @"\", str2.Trim(), @"\", Pub.lll["sites_docfolder"].ToString() };
+                    objArray = new object[] { Pub.Config_sitesfolder, @"\", str2.Trim(), @"\", Pub.languageTexts["sites_docfolder"].ToString() };
                     Directory.CreateDirectory(string.Concat(objArray));
                 }
                 string[] strArray7 = text.Replace("<doc>", "§").Split(new char[] {'§'});
                 for (int k = 1; k < strArray7.Length; k += 2)
                 {
                     this.label1.Text = "Downloading document : " + strArray7[k].ToString();
-                    string docFile = Pub.Config_sitesfolder + @"\" + str2.Trim() + @"\" + Pub.lll["sites_docfolder"].ToString() + @"\" + strArray7[k].ToString();
+                    string docFile = Pub.Config_sitesfolder + @"\" + str2.Trim() + @"\" + Pub.languageTexts["sites_docfolder"].ToString() + @"\" + strArray7[k].ToString();
                     if (!IsInsideFolder(string.Concat(objArray), docFile))
                     {
                         continue;

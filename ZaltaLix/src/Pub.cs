@@ -71,7 +71,7 @@ namespace ZaltaLix
         public static string Image1_info = "", Image2_info = "", Image3_info = "", Image4_info = "", Image5_info = "", Image6_info = "";
 
         // The texts of the current language, by key.
-        public static Hashtable lll = new Hashtable();
+        public static Hashtable languageTexts = new Hashtable();
 
         // The settings, read from and written to ConfigFile as name=value lines, one per field.
         public static string Config_database = "";
@@ -136,19 +136,19 @@ namespace ZaltaLix
         }
 
         /// <summary>
-        /// Loads the language file "name.txt" of the language folder into lll, records it as the
+        /// Loads the language file "name.txt" of the language folder into languageTexts, records it as the
         /// language and shows its texts in the open forms.
         /// </summary>
         public static void ReadLanguageFile(string name)
         {
             // One key=value line per text; the value runs from the first '=' to the end of the line.
             string[] lines = File.ReadAllLines(Config_languagefolder + "\\" + name + ".txt");
-            lll.Clear();
+            languageTexts.Clear();
             foreach (string line in lines)
             {
                 int eq = line.IndexOf('=');
                 if (eq < 1) continue;
-                lll[line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();
+                languageTexts[line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();
             }
             Config_language = name;
             SetLanguage();
@@ -161,54 +161,54 @@ namespace ZaltaLix
         {
             if (BFormMain)
             {
-                formMain.labelKingdom.Text = lll["main_kingdom"].ToString();
-                formMain.labelPhylum.Text = lll["main_phylum"].ToString();
-                formMain.labelSubPhylum.Text = lll["main_subphylum"].ToString();
-                formMain.labelClass.Text = lll["main_class"].ToString();
-                formMain.labelSubClass.Text = lll["main_subclass"].ToString();
-                formMain.labelOrder.Text = lll["main_order"].ToString();
-                formMain.labelSubOrder.Text = lll["main_suborder"].ToString();
-                formMain.labelSuperFamily.Text = lll["main_sfamily"].ToString();
-                formMain.labelFamily.Text = lll["main_family"].ToString();
-                formMain.labelGenus.Text = lll["main_genus"].ToString();
-                formMain.labelSpecies.Text = lll["main_species"].ToString();
-                formMain.labelPrice.Text = lll["main_price"].ToString();
-                formMain.labelAcquisitionDate.Text = lll["main_adate"].ToString();
-                formMain.labelRoom.Text = lll["main_room"].ToString();
-                formMain.labelCabinet.Text = lll["main_cabinet"].ToString();
-                formMain.labelDrawer.Text = lll["main_drawer"].ToString();
-                formMain.labelNbrOfSpecimen.Text = lll["main_specimen"].ToString();
-                formMain.checkBoxFound.Text = lll["main_found"].ToString();
-                formMain.checkBoxBought.Text = lll["main_bought"].ToString();
-                formMain.checkBoxGift.Text = lll["main_gift"].ToString();
-                formMain.checkBoxTraded.Text = lll["main_traded"].ToString();
-                formMain.checkBoxAvailSale.Text = lll["main_forsale"].ToString();
-                formMain.checkBoxAvailTrade.Text = lll["main_fortrade"].ToString();
-                formMain.groupBox1.Text = lll["main_taxonomy"].ToString();
-                formMain.groupBox2.Text = lll["main_period"].ToString();
-                formMain.groupBox4.Text = lll["main_descr"].ToString();
-                formMain.groupCollectingSite.Text = lll["main_site"].ToString();
-                formMain.groupBox5.Text = lll["main_origin"].ToString();
-                formMain.groupBox10.Text = lll["main_bib"].ToString();
-                formMain.groupBox6.Text = lll["main_notes"].ToString();
-                formMain.groupBox7.Text = lll["main_storage"].ToString();
+                formMain.labelKingdom.Text = languageTexts["main_kingdom"].ToString();
+                formMain.labelPhylum.Text = languageTexts["main_phylum"].ToString();
+                formMain.labelSubPhylum.Text = languageTexts["main_subphylum"].ToString();
+                formMain.labelClass.Text = languageTexts["main_class"].ToString();
+                formMain.labelSubClass.Text = languageTexts["main_subclass"].ToString();
+                formMain.labelOrder.Text = languageTexts["main_order"].ToString();
+                formMain.labelSubOrder.Text = languageTexts["main_suborder"].ToString();
+                formMain.labelSuperFamily.Text = languageTexts["main_sfamily"].ToString();
+                formMain.labelFamily.Text = languageTexts["main_family"].ToString();
+                formMain.labelGenus.Text = languageTexts["main_genus"].ToString();
+                formMain.labelSpecies.Text = languageTexts["main_species"].ToString();
+                formMain.labelPrice.Text = languageTexts["main_price"].ToString();
+                formMain.labelAcquisitionDate.Text = languageTexts["main_adate"].ToString();
+                formMain.labelRoom.Text = languageTexts["main_room"].ToString();
+                formMain.labelCabinet.Text = languageTexts["main_cabinet"].ToString();
+                formMain.labelDrawer.Text = languageTexts["main_drawer"].ToString();
+                formMain.labelNbrOfSpecimen.Text = languageTexts["main_specimen"].ToString();
+                formMain.checkBoxFound.Text = languageTexts["main_found"].ToString();
+                formMain.checkBoxBought.Text = languageTexts["main_bought"].ToString();
+                formMain.checkBoxGift.Text = languageTexts["main_gift"].ToString();
+                formMain.checkBoxTraded.Text = languageTexts["main_traded"].ToString();
+                formMain.checkBoxAvailSale.Text = languageTexts["main_forsale"].ToString();
+                formMain.checkBoxAvailTrade.Text = languageTexts["main_fortrade"].ToString();
+                formMain.groupBox1.Text = languageTexts["main_taxonomy"].ToString();
+                formMain.groupBox2.Text = languageTexts["main_period"].ToString();
+                formMain.groupBox4.Text = languageTexts["main_descr"].ToString();
+                formMain.groupCollectingSite.Text = languageTexts["main_site"].ToString();
+                formMain.groupBox5.Text = languageTexts["main_origin"].ToString();
+                formMain.groupBox10.Text = languageTexts["main_bib"].ToString();
+                formMain.groupBox6.Text = languageTexts["main_notes"].ToString();
+                formMain.groupBox7.Text = languageTexts["main_storage"].ToString();
                 // As in FormPrint, older language files may lack the later ranks.
                 try
                 {
-                    formMain.labelSuperOrder.Text = lll["main_superorder"].ToString();
-                    formMain.labelInfraOrder.Text = lll["main_infraorder"].ToString();
-                    formMain.labelSubGenus.Text = lll["main_subgenus"].ToString();
+                    formMain.labelSuperOrder.Text = languageTexts["main_superorder"].ToString();
+                    formMain.labelInfraOrder.Text = languageTexts["main_infraorder"].ToString();
+                    formMain.labelSubGenus.Text = languageTexts["main_subgenus"].ToString();
                 }
                 catch { }
             }
             // These captions name the fossil shown in the main window.
             if (BFormGroups)
             {
-                formGroups.groupBoxSelect.Text = string.Format(lll["groups_select"].ToString(), formMain.toolStripLabelNumber.Text);
-                formGroups.labelGroupManagment.Text = string.Format(lll["groups_info"].ToString(), formMain.toolStripLabelNumber.Text);
+                formGroups.groupBoxSelect.Text = string.Format(languageTexts["groups_select"].ToString(), formMain.toolStripLabelNumber.Text);
+                formGroups.labelGroupManagment.Text = string.Format(languageTexts["groups_info"].ToString(), formMain.toolStripLabelNumber.Text);
             }
             if (BFormAdd)
-                formAdd.labelDuplicate.Text = string.Format(lll["add_duplicate"].ToString(), formMain.toolStripLabelNumber.Text);
+                formAdd.labelDuplicate.Text = string.Format(languageTexts["add_duplicate"].ToString(), formMain.toolStripLabelNumber.Text);
         }
 
         /// <summary>

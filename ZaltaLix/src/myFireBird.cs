@@ -629,7 +629,7 @@ namespace ZaltaLix
             {
                 // The confirmation text comes from the language table entry group_confirm, with
                 // the group name as {0}.
-                DialogResult Dr = MessageBox.Show(string.Format(Pub.lll["group_confirm"].ToString(), Group_Name), "Delete Group", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult Dr = MessageBox.Show(string.Format(Pub.languageTexts["group_confirm"].ToString(), Group_Name), "Delete Group", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (Dr == DialogResult.Yes)
                 {
                     sql = "delete from groups where group_name = '" + Group_Name.ToString().Trim().Replace("'", "''") + "';";
@@ -1579,9 +1579,9 @@ namespace ZaltaLix
                 {
                     Directory.CreateDirectory(Pub.Config_sitesfolder + "\\" + SiteName.Trim());
 
-                    Directory.CreateDirectory(Pub.Config_sitesfolder + "\\" + SiteName.Trim() + "\\" + Pub.lll["sites_mapfolder"].ToString()); //sites_mapfolder
-                    Directory.CreateDirectory(Pub.Config_sitesfolder + "\\" + SiteName.Trim() + "\\" + Pub.lll["sites_photofolder"].ToString()); //sites_photofolder
-                    Directory.CreateDirectory(Pub.Config_sitesfolder + "\\" + SiteName.Trim() + "\\" + Pub.lll["sites_docfolder"].ToString()); //sites_docfolder
+                    Directory.CreateDirectory(Pub.Config_sitesfolder + "\\" + SiteName.Trim() + "\\" + Pub.languageTexts["sites_mapfolder"].ToString()); //sites_mapfolder
+                    Directory.CreateDirectory(Pub.Config_sitesfolder + "\\" + SiteName.Trim() + "\\" + Pub.languageTexts["sites_photofolder"].ToString()); //sites_photofolder
+                    Directory.CreateDirectory(Pub.Config_sitesfolder + "\\" + SiteName.Trim() + "\\" + Pub.languageTexts["sites_docfolder"].ToString()); //sites_docfolder
                 }
                 Pub.formSites.PopulateSitesTree(Pub.formSites.treeView1.Nodes, SiteName.Trim());
 

@@ -62,7 +62,7 @@ namespace ZaltaLix.Tests
                 cmd.ExecuteNonQuery();
             }
             string text = Answer("OK", () => form.toolStripButtonAddFossil.PerformClick());
-            Assert.Equal(Pub.lll["about_expired"].ToString(), text);
+            Assert.Equal(Pub.languageTexts["about_expired"].ToString(), text);
             Assert.True(Pub.formAdd.IsDisposed);
             Assert.False(Pub.BFormAdd);
             form.Close();
@@ -75,7 +75,7 @@ namespace ZaltaLix.Tests
             StartTests.AddFossil(form, "K1");
             StartTests.AddFossil(form, "K2");
             string text = Answer("Yes", () => form.toolStripButtonDeleteFossil.PerformClick());
-            Assert.Equal(string.Format(Pub.lll["generic_delfossil"].ToString(), "K2"), text);
+            Assert.Equal(string.Format(Pub.languageTexts["generic_delfossil"].ToString(), "K2"), text);
             Assert.DoesNotContain("K2", Numbers(form));
             Assert.Contains("K1", Numbers(form));
             form.Close();
@@ -87,7 +87,7 @@ namespace ZaltaLix.Tests
             FormMain form = TestFolder.StartMain();
             StartTests.AddFossil(form, "R1");
             form.renameFossilToolStripMenuItem.PerformClick();
-            Assert.Equal(string.Format(Pub.lll["rename_title"].ToString(), "R1"), Pub.formRename.Text);
+            Assert.Equal(string.Format(Pub.languageTexts["rename_title"].ToString(), "R1"), Pub.formRename.Text);
             Assert.Equal("R1", Pub.formRename.textBoxNumber.Text);
             Pub.formRename.textBoxNumber.Text = "R9";
             Pub.formRename.buttonRename.PerformClick();
@@ -106,10 +106,10 @@ namespace ZaltaLix.Tests
             form.renameFossilToolStripMenuItem.PerformClick();
             Pub.formRename.textBoxNumber.Text = " ";
             Pub.formRename.buttonRename.PerformClick();
-            Assert.Equal(Pub.lll["add_addblank"].ToString(), Pub.formRename.labelInfo.Text);
+            Assert.Equal(Pub.languageTexts["add_addblank"].ToString(), Pub.formRename.labelInfo.Text);
             Pub.formRename.textBoxNumber.Text = "s1";
             Pub.formRename.buttonRename.PerformClick();
-            Assert.Equal(Pub.lll["add_adddup"].ToString(), Pub.formRename.labelInfo.Text);
+            Assert.Equal(Pub.languageTexts["add_adddup"].ToString(), Pub.formRename.labelInfo.Text);
             Assert.Equal(new[] { "S1", "S2", "<Add new fossil>" }, Numbers(form));
             Pub.formRename.Close();
             form.Close();

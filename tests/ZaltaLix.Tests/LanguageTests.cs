@@ -28,13 +28,13 @@ namespace ZaltaLix.Tests
 
             form = Restart();
             // The language folder now holds two files, which fill the first two language items.
-            new[] { form.lllToolStripMenuItem1, form.lllToolStripMenuItem2 }.First(item => item.Text == "Second").PerformClick();
+            new[] { form.languageToolStripMenuItem1, form.languageToolStripMenuItem2 }.First(item => item.Text == "Second").PerformClick();
             Assert.Equal("Regnum", form.labelKingdom.Text);
             form.Close();
 
             form = Restart();
             Assert.Equal("Regnum", form.labelKingdom.Text);
-            Assert.True(new[] { form.lllToolStripMenuItem1, form.lllToolStripMenuItem2 }.First(item => item.Text == "Second").Checked);
+            Assert.True(new[] { form.languageToolStripMenuItem1, form.languageToolStripMenuItem2 }.First(item => item.Text == "Second").Checked);
             form.Close();
         }
     }
