@@ -467,16 +467,15 @@ namespace ZaltaLix
 
         /// <summary>
         /// Writes a copy of filename_in to filename_temp on a white canvas in a 4:3 landscape
-        /// shape, centring the photo, at JPEG quality 100. Despite their names, print_width (450)
-        /// is used as the height and print_height (600) as the width.
+        /// shape, centring the photo, at JPEG quality 100: print_width (600) by print_height (450).
         /// </summary>
         public void SaveImageInTemp( string filename_in, string filename_temp ) 
         {
             int imgID = 0;
             int newImgID = 0;
           
-            int print_width = 450;
-            int print_height = 600;           
+            int print_width = 600;
+            int print_height = 450;           
          
             int tempWidth;
             int tempHeight;
@@ -495,35 +494,35 @@ namespace ZaltaLix
             double verhouding = (Convert.ToDouble(imgHeight) / Convert.ToDouble(imgWidth));
 
             // Larger images are scaled onto a fixed 600 x 450 canvas, keeping their ratio.
-            if (imgWidth > print_height || imgHeight > print_width)				 // to big for print -> resize
+            if (imgWidth > print_width || imgHeight > print_height)				 // to big for print -> resize
             {
-                tempHeight = print_width;
-                tempWidth = print_height;
+                tempHeight = print_height;
+                tempWidth = print_width;
                 // Relatively tall image: the height is set to 450 and the image is centred across.
                 // For example, 800 x 900 has ratio 1.125, scale 450/900 = 0.5, giving 400 x 450
                 // with x_offset (600 - 400) / 2 = 100.
                 if (verhouding > 0.755)                         //  breed 0.75                      
                 {
-                    verhouding = (Convert.ToDouble(450) / Convert.ToDouble(imgHeight));
-                    imgWidth = (int)(Convert.ToDouble(imgWidth) * verhouding);
-                    imgHeight = print_width;
-                    x_offset = (print_height - imgWidth) / 2;
+                    verhouding = (Convert.ToDouble(print_height) / imgHeight);
+                    imgWidth = (int)(imgWidth * verhouding);
+                    imgHeight = print_height;
+                    x_offset = (print_width - imgWidth) / 2;
                     y_offset = 0;
                 }
                 else if (verhouding < 0.745)                  // hoog                
                 {
-                    verhouding = (Convert.ToDouble(600) / Convert.ToDouble(imgWidth));
-                    imgHeight = (int)(Convert.ToDouble(imgHeight) * verhouding);
-                    imgWidth = print_height;
+                    verhouding = (Convert.ToDouble(print_width) / imgWidth);
+                    imgHeight = (int)(imgHeight * verhouding);
+                    imgWidth = print_width;
                     x_offset = 0;
-                    y_offset = (print_width - imgHeight) / 2;
+                    y_offset = (print_height - imgHeight) / 2;
                 }
                 else 
                 {
                     x_offset = 0;
                     y_offset = 0;
-                    imgWidth  = print_height;
-                    imgHeight = print_width;
+                    imgWidth  = print_width;
+                    imgHeight = print_height;
                 }
             }
             else	                // in print range -> 3/4 resize to show complete all
