@@ -985,48 +985,48 @@ namespace ZaltaLix
             Cursor.Current = Cursors.WaitCursor;
             this.label1.Text = "Downloading " + this.listBox1.SelectedItem.ToString();
             string[] strArray = this.listBox1.SelectedItem.ToString().Split(new char[] {' '});
-            string str = strArray[0].Trim();
-            str = str.Substring(1);
-            str = str.Substring(0, str.Length - 1);
+            string siteId = strArray[0].Trim();
+            siteId = siteId.Substring(1);
+            siteId = siteId.Substring(0, siteId.Length - 1);
             try
             {
             WebClient client = new WebClient();
-            string text = new StreamReader(client.OpenRead("http://www.fossilsites.example/listsites.php?siteid=" + str), Encoding.Default).ReadToEnd();
-            string[] strArray3 = text.Replace("<!--sitedetails-->", "§").Split(new char[] {'§'});
-            strArray3[1] = strArray3[1].Replace("<item>", "§");
-            string[] strArray2 = strArray3[1].Split(new char[] {'§'});
-            string str2 = strArray2[1].ToString();
-            string str3 = strArray2[3].ToString();
-            string str4 = strArray2[5].ToString();
-            string str5 = strArray2[7].ToString();
-            string str6 = strArray2[9].ToString();
-            string str7 = strArray2[11].ToString();
-            string str8 = strArray2[13].ToString();
-            if (strArray2[15].ToString().Trim() != "")
+            string text = new StreamReader(client.OpenRead("http://www.fossilsites.example/listsites.php?siteid=" + siteId), Encoding.Default).ReadToEnd();
+            string[] sections = text.Replace("<!--sitedetails-->", "§").Split(new char[] {'§'});
+            sections[1] = sections[1].Replace("<item>", "§");
+            string[] items = sections[1].Split(new char[] {'§'});
+            string name = items[1].ToString();
+            string town = items[3].ToString();
+            string state = items[5].ToString();
+            string country = items[7].ToString();
+            string gps = items[9].ToString();
+            string otherGps = items[11].ToString();
+            string nearby = items[13].ToString();
+            if (items[15].ToString().Trim() != "")
             {
-                str8 = str8 + ", " + strArray2[15].ToString();
+                nearby = nearby + ", " + items[15].ToString();
             }
-            string[] strArray4 = strArray2[0x11].ToString().Split(new char[] {' '});
-            string str9 = strArray2[0x27].ToString();
-            str9 = str9.Replace("   ", Environment.NewLine.ToString());
-            string str10 = strArray2[0x29].ToString() + Environment.NewLine + strArray2[0x2b];
-            str10 = str10.Replace("   ", Environment.NewLine.ToString());
-            string str11 = strArray2[0x2d].ToString();
-            string str12 = strArray2[0x2f].ToString();
-            string str13 = strArray2[0x31].ToString();
-            str13 = str13.Replace("   ", Environment.NewLine.ToString());
-            string str14 = strArray2[0x33].ToString();
-            str14 = str14.Replace("   ", Environment.NewLine.ToString());
+            string[] type = items[0x11].ToString().Split(new char[] {' '});
+            string route = items[0x27].ToString();
+            route = route.Replace("   ", Environment.NewLine.ToString());
+            string geology = items[0x29].ToString() + Environment.NewLine + items[0x2b];
+            geology = geology.Replace("   ", Environment.NewLine.ToString());
+            string privateSite = items[0x2d].ToString();
+            string publicSite = items[0x2f].ToString();
+            string contact = items[0x31].ToString();
+            contact = contact.Replace("   ", Environment.NewLine.ToString());
+            string notes = items[0x33].ToString();
+            notes = notes.Replace("   ", Environment.NewLine.ToString());
             myFireBird bird = new myFireBird();
-            if (bird.AddNewSite(str2, str5))
+            if (bird.AddNewSite(name, country))
             {
-                this.textTown.Text = str3;
-                this.textState.Text = str4;
-                this.textGPS.Text = str6;
-                this.textOtherGPS.Text = str7;
-                this.textNearby.Text = str8;
+                this.textTown.Text = town;
+                this.textState.Text = state;
+                this.textGPS.Text = gps;
+                this.textOtherGPS.Text = otherGps;
+                this.textNearby.Text = nearby;
                 int result = 0;
-                if (int.TryParse(strArray4[0].ToString(), out result))
+                if (int.TryParse(type[0].ToString(), out result))
                 {
                     this.comboType.SelectedIndex = result;
                 }
@@ -1034,76 +1034,76 @@ namespace ZaltaLix
                 {
                     this.comboType.SelectedIndex = 0;
                 }
-                this.textRoute.Text = str9;
-                this.textGeology.Text = str10;
-                if (str11.Trim() != "")
+                this.textRoute.Text = route;
+                this.textGeology.Text = geology;
+                if (privateSite.Trim() != "")
                 {
                     this.radioPrivate.Checked = true;
                 }
-                if (str12.Trim() != "")
+                if (publicSite.Trim() != "")
                 {
                     this.radioPublic.Checked = true;
                 }
-                this.textContact.Text = str13;
-                this.textNotes.Text = str14;
+                this.textContact.Text = contact;
+                this.textNotes.Text = notes;
                 this.checkBoxSend.Checked = true;
                 this.UpdateSite(this.labelId.Text);
-                if (!IsInsideFolder(Pub.Config_sitesfolder + @"\", Pub.Config_sitesfolder + @"\" + str2.Trim()))
+                if (!IsInsideFolder(Pub.Config_sitesfolder + @"\", Pub.Config_sitesfolder + @"\" + name.Trim()))
                 {
                     this.label1.Text = "";
                     Cursor.Current = Cursors.Default;
                     return;
                 }
-                object[] objArray = new object[] { Pub.Config_sitesfolder, @"\", str2.Trim(), @"\", Pub.languageTexts["sites_mapfolder"].ToString() };
+                object[] objArray = new object[] { Pub.Config_sitesfolder, @"\", name.Trim(), @"\", Pub.languageTexts["sites_mapfolder"].ToString() };
                 if (!Directory.Exists(string.Concat(objArray)))
                 {
-                    objArray = new object[] { Pub.Config_sitesfolder, @"\", str2.Trim(), @"\", Pub.languageTexts["sites_mapfolder"].ToString() };
+                    objArray = new object[] { Pub.Config_sitesfolder, @"\", name.Trim(), @"\", Pub.languageTexts["sites_mapfolder"].ToString() };
                     Directory.CreateDirectory(string.Concat(objArray));
                 }
-                string[] values = text.Replace("<map>", "§").Split(new char[] {'§'});
-                for (int i = 1; i < values.Length; i += 2)
+                string[] maps = text.Replace("<map>", "§").Split(new char[] {'§'});
+                for (int i = 1; i < maps.Length; i += 2)
                 {
-                    this.label1.Text = "Downloading map : " + values[i].ToString();
-                    string mapFile = Pub.Config_sitesfolder + @"\" + str2.Trim() + @"\" + Pub.languageTexts["sites_mapfolder"].ToString() + @"\" + values[i].ToString();
+                    this.label1.Text = "Downloading map : " + maps[i].ToString();
+                    string mapFile = Pub.Config_sitesfolder + @"\" + name.Trim() + @"\" + Pub.languageTexts["sites_mapfolder"].ToString() + @"\" + maps[i].ToString();
                     if (!IsInsideFolder(string.Concat(objArray), mapFile))
                     {
                         continue;
                     }
-                    client.DownloadFile("http://www.fossilsites.example/sites/" + values[i].ToString(), mapFile);
+                    client.DownloadFile("http://www.fossilsites.example/sites/" + maps[i].ToString(), mapFile);
                 }
-                objArray = new object[] { Pub.Config_sitesfolder, @"\", str2.Trim(), @"\", Pub.languageTexts["sites_photofolder"].ToString() };
+                objArray = new object[] { Pub.Config_sitesfolder, @"\", name.Trim(), @"\", Pub.languageTexts["sites_photofolder"].ToString() };
                 if (!Directory.Exists(string.Concat(objArray)))
                 {
-                    objArray = new object[] { Pub.Config_sitesfolder, @"\", str2.Trim(), @"\", Pub.languageTexts["sites_photofolder"].ToString() };
+                    objArray = new object[] { Pub.Config_sitesfolder, @"\", name.Trim(), @"\", Pub.languageTexts["sites_photofolder"].ToString() };
                     Directory.CreateDirectory(string.Concat(objArray));
                 }
-                string[] strArray6 = text.Replace("<photo>", "§").Split(new char[] {'§'});
-                for (int j = 1; j < strArray6.Length; j += 2)
+                string[] photos = text.Replace("<photo>", "§").Split(new char[] {'§'});
+                for (int j = 1; j < photos.Length; j += 2)
                 {
-                    this.label1.Text = "Downloading photo : " + strArray6[j].ToString();
-                    string photoFile = Pub.Config_sitesfolder + @"\" + str2.Trim() + @"\" + Pub.languageTexts["sites_photofolder"].ToString() + @"\" + strArray6[j].ToString();
+                    this.label1.Text = "Downloading photo : " + photos[j].ToString();
+                    string photoFile = Pub.Config_sitesfolder + @"\" + name.Trim() + @"\" + Pub.languageTexts["sites_photofolder"].ToString() + @"\" + photos[j].ToString();
                     if (!IsInsideFolder(string.Concat(objArray), photoFile))
                     {
                         continue;
                     }
-                    client.DownloadFile("http://www.fossilsites.example/sites/" + strArray6[j].ToString(), photoFile);
+                    client.DownloadFile("http://www.fossilsites.example/sites/" + photos[j].ToString(), photoFile);
                 }
-                objArray = new object[] { Pub.Config_sitesfolder, @"\", str2.Trim(), @"\", Pub.languageTexts["sites_docfolder"].ToString() };
+                objArray = new object[] { Pub.Config_sitesfolder, @"\", name.Trim(), @"\", Pub.languageTexts["sites_docfolder"].ToString() };
                 if (!Directory.Exists(string.Concat(objArray)))
                 {
-                    objArray = new object[] { Pub.Config_sitesfolder, @"\", str2.Trim(), @"\", Pub.languageTexts["sites_docfolder"].ToString() };
+                    objArray = new object[] { Pub.Config_sitesfolder, @"\", name.Trim(), @"\", Pub.languageTexts["sites_docfolder"].ToString() };
                     Directory.CreateDirectory(string.Concat(objArray));
                 }
-                string[] strArray7 = text.Replace("<doc>", "§").Split(new char[] {'§'});
-                for (int k = 1; k < strArray7.Length; k += 2)
+                string[] documents = text.Replace("<doc>", "§").Split(new char[] {'§'});
+                for (int k = 1; k < documents.Length; k += 2)
                 {
-                    this.label1.Text = "Downloading document : " + strArray7[k].ToString();
-                    string docFile = Pub.Config_sitesfolder + @"\" + str2.Trim() + @"\" + Pub.languageTexts["sites_docfolder"].ToString() + @"\" + strArray7[k].ToString();
+                    this.label1.Text = "Downloading document : " + documents[k].ToString();
+                    string docFile = Pub.Config_sitesfolder + @"\" + name.Trim() + @"\" + Pub.languageTexts["sites_docfolder"].ToString() + @"\" + documents[k].ToString();
                     if (!IsInsideFolder(string.Concat(objArray), docFile))
                     {
                         continue;
                     }
-                    client.DownloadFile("http://www.fossilsites.example/sites/" + strArray7[k].ToString(), docFile);
+                    client.DownloadFile("http://www.fossilsites.example/sites/" + documents[k].ToString(), docFile);
                 }
             }
             }
