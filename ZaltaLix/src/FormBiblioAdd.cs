@@ -535,7 +535,7 @@ namespace ZaltaLix
         private void buttonSave_Click(object sender, EventArgs e)
         {
             int cid = 0;
-            string sss = " ";
+            string type = " ";
             // An entry needs at least an author or a title; both blank aborts the save before the
             // database is touched.
             if (textAuthor.Text.Trim() == "" && textTitle.Text.Trim() == "")
@@ -583,25 +583,25 @@ namespace ZaltaLix
                 switch (comboBox1.SelectedIndex)
                 {
                     case 0:
-                        sss = "B";
+                        type = "B";
                         break;
                     case 1:
-                        sss = "M";
+                        type = "M";
                         break;
                     case 2:
-                        sss = "N";
+                        type = "N";
                         break;
                     case 3:
-                        sss = "P";
+                        type = "P";
                         break;
                     case 4:
-                        sss = "E";
+                        type = "E";
                         break;
                     case 5:
-                        sss = "W";
+                        type = "W";
                         break;
                     default:
-                        sss = "B";
+                        type = "B";
                         break;
                 }
                 sql = @"insert into bibliography (id,type,author,title,title2,url,language,keywords,filename) values (";
@@ -609,7 +609,7 @@ namespace ZaltaLix
 
                 cmd = new FbCommand(sql, Pub.bibconnect);
                 cmd.Parameters.AddWithValue("@id", cid);
-                cmd.Parameters.AddWithValue("@type", sss);
+                cmd.Parameters.AddWithValue("@type", type);
                 cmd.Parameters.AddWithValue("@author", textAuthor.Text);
                 cmd.Parameters.AddWithValue("@title", textTitle.Text);
                 cmd.Parameters.AddWithValue("@title2", textOther.Text);
@@ -622,7 +622,7 @@ namespace ZaltaLix
                 DataTable dt = (DataTable) Pub.formBiblio.dataGridView1.DataSource;
                 DataRow r = dt.NewRow();
                 r["id"] = cid.ToString();
-                r["type"] = sss;
+                r["type"] = type;
                 r["author"] = textAuthor.Text;
                 r["title"] = textTitle.Text;
                 dt.Rows.Add(r);
@@ -643,32 +643,32 @@ namespace ZaltaLix
                 switch (comboBox1.SelectedIndex)
                 {
                     case 0:
-                        sss = "B";
+                        type = "B";
                         break;
                     case 1:
-                        sss = "M";
+                        type = "M";
                         break;
                     case 2:
-                        sss = "N";
+                        type = "N";
                         break;
                     case 3:
-                        sss = "P";
+                        type = "P";
                         break;
                     case 4:
-                        sss = "E";
+                        type = "E";
                         break;
                     case 5:
-                        sss = "W";
+                        type = "W";
                         break;
                     default:
-                        sss = " ";
+                        type = " ";
                         break;
                 }
                 // Each column is written by its own statement, with no transaction. A failure
                 // partway through leaves the earlier columns updated and the later ones unchanged.
                 sql = "update bibliography set type = @value where id = @id;";
                 cmd = new FbCommand(sql, Pub.bibconnect);
-                cmd.Parameters.AddWithValue("@value", sss);
+                cmd.Parameters.AddWithValue("@value", type);
                 // The id comes from the hidden labelID, so the caller must set it to the row's id
                 // before an edit. It is passed as text.
                 cmd.Parameters.AddWithValue("@id", labelID.Text.ToString());
