@@ -127,21 +127,21 @@ namespace ZaltaLix {
 		#region Navigate()
 		private void Navigate() {
 			// One extra slot beyond the fossil count; ids are stored from index 0 up to rr - 1.
-			String[] af = new String[Pub.nbr_of_fossil + 1];
+			String[] fossilIds = new String[Pub.nbr_of_fossil + 1];
 			toolStripStatusLabel1.Text = "Working...";
 
-			string stew = "";
+			string pageHead = "";
 			int repeat = 1;
 			string repeatstring = "";
 			bool body_start = true;
 
 			string header = "";
-			string stewbody = "";
+			string recordBody = "";
 			bool body = false;
 
 			string footer = "";
 
-			string bbody = "";
+			string trailer = "";
 			string bodypagebreak = "";
 			bool bodypagebreak_start = false;
 
@@ -223,13 +223,13 @@ namespace ZaltaLix {
 				}
 
 				if (body_start) {
-					stew += line + System.Environment.NewLine;
+					pageHead += line + System.Environment.NewLine;
 				}
 				if (body) {
-					stewbody += line + System.Environment.NewLine;
+					recordBody += line + System.Environment.NewLine;
 				}
 				if (bodypagebreak_start) {
-					bbody += line + System.Environment.NewLine;
+					trailer += line + System.Environment.NewLine;
 				}
 
 			}
@@ -269,10 +269,10 @@ namespace ZaltaLix {
 			}
 
 			System.IO.StreamWriter swd = new System.IO.StreamWriter(af_main, false, System.Text.Encoding.Unicode);
-			swd.WriteLine(stew);
+			swd.WriteLine(pageHead);
 
 			// rc counts the records written on the current page, starting at 1. rr counts the ids
-			// collected in af.
+			// collected in fossilIds.
 			int rc = 1;
 			int rr = 0;
 
@@ -306,7 +306,7 @@ namespace ZaltaLix {
 				cmd = new FirebirdSql.Data.FirebirdClient.FbCommand(sql, Pub.connect);
 				reader = cmd.ExecuteReader();
 				while (reader.Read()) {
-					af[rr] = reader["id"].ToString();
+					fossilIds[rr] = reader["id"].ToString();
 					rr++;
 				}
 				reader.Dispose();
@@ -319,7 +319,7 @@ namespace ZaltaLix {
 				foreach (object itemChecked in Pub.formQuery.checkedListBox1.CheckedItems) {
 					string s = itemChecked.ToString();
 					a = s.Split(':');
-					af[rr] = "Number:" + a[0].Trim();
+					fossilIds[rr] = "Number:" + a[0].Trim();
 					rr++;
 				}
 			}
@@ -349,7 +349,7 @@ namespace ZaltaLix {
 				cmd.Parameters.AddWithValue("@site", comboBoxSites.SelectedItem.ToString() + "%");
 				reader = cmd.ExecuteReader();
 				while (reader.Read()) {
-					af[rr] = reader["id"].ToString();
+					fossilIds[rr] = reader["id"].ToString();
 					rr++;
 				}
 				reader.Dispose();
@@ -359,7 +359,7 @@ namespace ZaltaLix {
 
 			//Current fossil
 			if (rr == 0) {
-				af[0] = Pub.formMain.toolStripLabelID.ToString();
+				fossilIds[0] = Pub.formMain.toolStripLabelID.ToString();
 				rr++;
 			}
 
@@ -367,14 +367,14 @@ namespace ZaltaLix {
 			for (int ri = 1; ri <= rr; ri++) {
 				// Null and "0" entries are skipped. A skipped entry still counts toward ri, so it
 				// can decide whether a page break follows.
-				if (!(af[ri - 1] == null) & af[ri - 1] != "0") {
+				if (!(fossilIds[ri - 1] == null) & fossilIds[ri - 1] != "0") {
 					// Loads the record into the main form, because UpdateBody reads every value
 					// from those controls. That is why the callers save the current id beforehand
 					// and reload it afterwards.
-					Pub.formMain.ReadFossil(af[ri - 1]);
+					Pub.formMain.ReadFossil(fossilIds[ri - 1]);
 					Application.DoEvents();
 					swd.WriteLine(header);
-					string fossilbody = stewbody;
+					string fossilbody = recordBody;
 					swd.WriteLine(UpdateBody(fossilbody));
 					swd.WriteLine(footer);
 					// Inserts a page break after every repeat records, except after the last one.
@@ -387,7 +387,7 @@ namespace ZaltaLix {
 					}
 				}
 			}
-			swd.WriteLine(bbody);
+			swd.WriteLine(trailer);
 
 			swd.Close();
 			swd.Dispose();
