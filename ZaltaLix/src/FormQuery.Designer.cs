@@ -108,23 +108,23 @@ namespace ZaltaLix
             // 
             // groupBox1
             // 
-            this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.checkBoxAvailSale);
-            this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.checkBoxAvailTrade);
-            this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.checkBoxBought);
-            this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.checkBoxGift);
-            this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.checkBoxTraded);
-            this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.checkBoxFound);
-            this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.comboBoxAndOr);
-            this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.groupBox5);
-            this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.groupBox4);
-            this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.groupBox3);
-            this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.textBoxSearch2);
-            this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.label2);
-            this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.comboBoxField2);
-            this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.label1);
-            this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.comboBoxField1);
-            this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.buttonSearch);
-            this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.textBoxSearch1);
+            this.groupBox1.Controls.Add(this.checkBoxAvailSale);
+            this.groupBox1.Controls.Add(this.checkBoxAvailTrade);
+            this.groupBox1.Controls.Add(this.checkBoxBought);
+            this.groupBox1.Controls.Add(this.checkBoxGift);
+            this.groupBox1.Controls.Add(this.checkBoxTraded);
+            this.groupBox1.Controls.Add(this.checkBoxFound);
+            this.groupBox1.Controls.Add(this.comboBoxAndOr);
+            this.groupBox1.Controls.Add(this.groupBox5);
+            this.groupBox1.Controls.Add(this.groupBox4);
+            this.groupBox1.Controls.Add(this.groupBox3);
+            this.groupBox1.Controls.Add(this.textBoxSearch2);
+            this.groupBox1.Controls.Add(this.label2);
+            this.groupBox1.Controls.Add(this.comboBoxField2);
+            this.groupBox1.Controls.Add(this.label1);
+            this.groupBox1.Controls.Add(this.comboBoxField1);
+            this.groupBox1.Controls.Add(this.buttonSearch);
+            this.groupBox1.Controls.Add(this.textBoxSearch1);
             this.groupBox1.Location = new System.Drawing.Point(12, 16);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(613, 255);
@@ -202,8 +202,8 @@ namespace ZaltaLix
             // 
             // groupBox5
             // 
-            this.groupBox5.Controls.Add((System.Windows.Forms.Control)this.radioButton6);
-            this.groupBox5.Controls.Add((System.Windows.Forms.Control)this.radioButton5);
+            this.groupBox5.Controls.Add(this.radioButton6);
+            this.groupBox5.Controls.Add(this.radioButton5);
             this.groupBox5.Location = new System.Drawing.Point(320, 173);
             this.groupBox5.Name = "groupBox5";
             this.groupBox5.Size = new System.Drawing.Size(154, 67);
@@ -235,8 +235,8 @@ namespace ZaltaLix
             // 
             // groupBox4
             // 
-            this.groupBox4.Controls.Add((System.Windows.Forms.Control)this.radioButton4);
-            this.groupBox4.Controls.Add((System.Windows.Forms.Control)this.radioButton3);
+            this.groupBox4.Controls.Add(this.radioButton4);
+            this.groupBox4.Controls.Add(this.radioButton3);
             this.groupBox4.Location = new System.Drawing.Point(170, 172);
             this.groupBox4.Name = "groupBox4";
             this.groupBox4.Size = new System.Drawing.Size(141, 68);
@@ -268,8 +268,8 @@ namespace ZaltaLix
             // 
             // groupBox3
             // 
-            this.groupBox3.Controls.Add((System.Windows.Forms.Control)this.radioButton2);
-            this.groupBox3.Controls.Add((System.Windows.Forms.Control)this.radioButton1);
+            this.groupBox3.Controls.Add(this.radioButton2);
+            this.groupBox3.Controls.Add(this.radioButton1);
             this.groupBox3.Location = new System.Drawing.Point(15, 168);
             this.groupBox3.Name = "groupBox3";
             this.groupBox3.Size = new System.Drawing.Size(149, 69);
@@ -381,12 +381,12 @@ namespace ZaltaLix
             // 
             this.groupBox2.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left));
-            this.groupBox2.Controls.Add((System.Windows.Forms.Control)this.buttonDelete);
-            this.groupBox2.Controls.Add((System.Windows.Forms.Control)this.buttonCSV);
-            this.groupBox2.Controls.Add((System.Windows.Forms.Control)this.labelInfo);
-            this.groupBox2.Controls.Add((System.Windows.Forms.Control)this.buttonPrint);
-            this.groupBox2.Controls.Add((System.Windows.Forms.Control)this.buttonClear);
-            this.groupBox2.Controls.Add((System.Windows.Forms.Control)this.checkedListBox1);
+            this.groupBox2.Controls.Add(this.buttonDelete);
+            this.groupBox2.Controls.Add(this.buttonCSV);
+            this.groupBox2.Controls.Add(this.labelInfo);
+            this.groupBox2.Controls.Add(this.buttonPrint);
+            this.groupBox2.Controls.Add(this.buttonClear);
+            this.groupBox2.Controls.Add(this.checkedListBox1);
             this.groupBox2.Location = new System.Drawing.Point(12, 277);
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.Size = new System.Drawing.Size(613, 339);
@@ -462,9 +462,9 @@ namespace ZaltaLix
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.LightGray;
             this.ClientSize = new System.Drawing.Size(648, 664);
-            this.Controls.Add((System.Windows.Forms.Control)this.groupBox2);
-            this.Controls.Add((System.Windows.Forms.Control)this.groupBox1);
-            this.Controls.Add((System.Windows.Forms.Control)this.buttonClose);
+            this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.buttonClose);
             this.Name = "FormQuery";
             this.Text = "FormQuery";
             this.Load += new System.EventHandler(this.FormQuery_Load);
