@@ -170,7 +170,8 @@ namespace ZaltaLix
             // so only the groups still ticked below are written back.
             o.DeleteFossilFromGroups(id_fossil);
 
-            foreach (string item in checkedListBox1.CheckedItems)
+            // A copy of the ticked items is walked, so a box ticked meanwhile doesn't break the loop.
+            foreach (string item in checkedListBox1.CheckedItems.Cast<string>().ToList())
             {
                 // Lets the window repaint and handle input between inserts.
                 Application.DoEvents();

@@ -68,6 +68,14 @@ namespace ZaltaLix.Tests
             TreeNode group = form.treeView2.Nodes[0];
             Assert.Equal("Trilobites", group.Text);
             Assert.StartsWith("G1 :", group.Nodes[0].Text);
+
+            // A box ticked while the save goes on doesn't break it; the next save keeps it too.
+            Pub.formGroups.textBoxAdd.Text = "ammonites";
+            Pub.formGroups.buttonAddGroup.PerformClick();
+            Pub.formGroups.checkedListBox1.BeginInvoke((MethodInvoker)(() => Pub.formGroups.checkedListBox1.SetItemChecked(0, true)));
+            Pub.formGroups.buttonSave.PerformClick();
+            Pub.formGroups.buttonSave.PerformClick();
+            Assert.All(form.treeView2.Nodes.Cast<TreeNode>().Take(2), g => Assert.StartsWith("G1 :", g.Nodes[0].Text));
             form.Close();
         }
     }
