@@ -173,7 +173,7 @@ namespace ZaltaLix
             }
             if (radioButton3.Checked)
             {
-                saveFileDialog1.Filter = "XLSX Excel file (*.xlsx)|*.xlsx";
+                saveFileDialog1.Filter = "Excel XML spreadsheet (*.xml)|*.xml";
             }
             saveFileDialog1.AddExtension = true;
             saveFileDialog1.RestoreDirectory = true;
@@ -183,7 +183,7 @@ namespace ZaltaLix
 			if (mydialogResult == DialogResult.OK)
 			{
 				// The upper-cased extension, not the chosen format button, picks the branch below;
-				// only ".CSV", ".XLSX" and ".FDB" are handled, and any other extension writes
+				// only ".CSV", ".XML" and ".FDB" are handled, and any other extension writes
 				// nothing but still reports the file as created.
 				string filename = Path.GetExtension(saveFileDialog1.FileName).ToUpper();
 				// An existing file at the chosen path is deleted before anything is written, so a
@@ -252,7 +252,7 @@ namespace ZaltaLix
                             sw.Write(mvarContent);
                             sw.Write(sw.NewLine);
                             break;
-                        case ".XLSX":
+                        case ".XML":
                             sw = new StreamWriter(saveFileDialog1.FileName);
                             sw.WriteLine("<?xml version=\"1.0\"?>");
                             sw.WriteLine("<?mso-application progid=\"Excel.Sheet\"?>");
@@ -381,7 +381,7 @@ namespace ZaltaLix
                                     sw.Write(mvarContent);
                                     sw.Write(sw.NewLine);
                                     break;
-                                case ".XLSX":
+                                case ".XML":
                                     mvarContent = XLSX_line(reader1, sw);
                                     sw.Write(mvarContent);
                                     sw.Write(sw.NewLine);
@@ -463,7 +463,7 @@ namespace ZaltaLix
                                         sw.Write(mvarContent);
                                         sw.Write(sw.NewLine);
                                         break;
-                                    case ".XLSX":
+                                    case ".XML":
                                         mvarContent = XLSX_line(reader2, sw);
                                         sw.Write(mvarContent);
                                         sw.Write(sw.NewLine);
@@ -536,7 +536,7 @@ namespace ZaltaLix
                                         sw.Write(mvarContent);
                                         sw.Write(sw.NewLine);
                                         break;
-                                    case ".XLSX":
+                                    case ".XML":
                                         mvarContent = XLSX_line(reader1, sw);
                                         sw.Write(mvarContent);
                                         sw.Write(sw.NewLine);
@@ -586,7 +586,7 @@ namespace ZaltaLix
 							sw.Close();
 							sw.Dispose();
 							break;
-						case ".XLSX":
+						case ".XML":
 							sw.WriteLine("</Table>");
 							sw.WriteLine("<WorksheetOptions xmlns=\"urn:schemas-microsoft-com:office:excel\">");
 							sw.WriteLine("<Panes>");

@@ -53,7 +53,7 @@ namespace ZaltaLix.Tests
             Pub.formCSV.checkBox1.Checked = true;
             string folder = Path.GetDirectoryName(Pub.ConfigFile);
             Export(Path.Combine(folder, "export.csv"));
-            Export(Path.Combine(folder, "export.xlsx"));
+            Export(Path.Combine(folder, "export.xml"));
             Export(Path.Combine(folder, "export.fdb"));
             Pub.formCSV.Close();
 
@@ -62,10 +62,10 @@ namespace ZaltaLix.Tests
             Assert.Equal(new[] { "E1", "E2" }, csv.Skip(1).Select(line => line.Split(';')[1]).OrderBy(n => n).ToArray());
             // A semicolon in a text keeps each row to the header's columns.
             Assert.All(csv, line => Assert.Equal(csv[0].Split(';').Length, line.Split(';').Length));
-            string xlsx = File.ReadAllText(Path.Combine(folder, "export.xlsx"));
-            new XmlDocument().LoadXml(xlsx);
-            Assert.Contains("<Data ss:Type=\"String\">E1</Data>", xlsx);
-            Assert.Contains("<Data ss:Type=\"String\">E2</Data>", xlsx);
+            string xml = File.ReadAllText(Path.Combine(folder, "export.xml"));
+            new XmlDocument().LoadXml(xml);
+            Assert.Contains("<Data ss:Type=\"String\">E1</Data>", xml);
+            Assert.Contains("<Data ss:Type=\"String\">E2</Data>", xml);
             Assert.Equal(picture, File.ReadAllBytes(Path.Combine(folder, "images", "E2_1.jpg")));
 
             new myFireBird().OpenNewDatabase(Path.Combine(folder, "export.fdb"));
